@@ -250,7 +250,7 @@ public sealed partial class sanguoSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Each entry is read into a fresh object (null instance), so entries never
 					// share state.
-					global::sanguoprotocol.FriendData value = Read(null, source);
+					global::sanguoprotocol.FriendData value = Read((global::sanguoprotocol.FriendData)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list3.Add(value);
 				}
@@ -381,7 +381,7 @@ public sealed partial class sanguoSerializer : TypeModel
 				{
 					List<global::sanguoprotocol.FriendData> list3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::sanguoprotocol.FriendData value = Read(null, source);
+					global::sanguoprotocol.FriendData value = Read((global::sanguoprotocol.FriendData)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list3.Add(value);
 				}
@@ -824,5 +824,169 @@ public sealed partial class sanguoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iBuyBattleCount, dest);
 		}
+	}
+
+	/// <summary>
+	/// Reads an ArenaAsset. Fields the writer left out at zero keep the defaults of the object, and
+	/// repeated copies of field 12 add opponents to the list rather than replacing it.
+	/// </summary>
+	private static global::sanguoprotocol.ArenaAsset Read(global::sanguoprotocol.ArenaAsset instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iBattleCount = source.ReadInt32();
+				break;
+			case 2:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iArenaLevel = source.ReadInt32();
+				break;
+			case 3:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iArenaPoint = source.ReadInt32();
+				break;
+			case 4:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iAdvancedBattleCount = source.ReadInt32();
+				break;
+			case 5:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iAdvancedBattleWinCount = source.ReadInt32();
+				break;
+			case 6:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.uiSeasonEndTime = source.ReadUInt64();
+				break;
+			case 7:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iCurSeasonID = source.ReadInt32();
+				break;
+			case 8:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iPersonPoint = source.ReadInt32();
+				break;
+			case 9:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iChestInfo = source.ReadInt32();
+				break;
+			case 10:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iRefreshCount = source.ReadInt32();
+				break;
+			case 11:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.uiRecoverStartTime = source.ReadUInt64();
+				break;
+			case 12:
+			{
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				global::sanguoprotocol.ArenaAsset arenaAsset = instance;
+				List<global::sanguoprotocol.ArenaTarget> list = arenaAsset.ArenaTargets;
+				List<global::sanguoprotocol.ArenaTarget> list2 = list;
+				if (list == null)
+				{
+					list = new List<global::sanguoprotocol.ArenaTarget>();
+				}
+				int fieldNumber = source.FieldNumber;
+				do
+				{
+					List<global::sanguoprotocol.ArenaTarget> list3 = list;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::sanguoprotocol.ArenaTarget value = Read((global::sanguoprotocol.ArenaTarget)null, source);
+					ProtoReader.EndSubItem(token, source);
+					list3.Add(value);
+				}
+				while (source.TryReadFieldHeader(fieldNumber));
+				List<global::sanguoprotocol.ArenaTarget> list4 = ((list2 != list) ? list : null);
+				if (list4 != null)
+				{
+					arenaAsset.ArenaTargets = list4;
+				}
+				break;
+			}
+			case 13:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iBattleCountLastRefreshTime = source.ReadUInt64();
+				break;
+			case 14:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				instance.iBuyBattleCount = source.ReadInt32();
+				break;
+			default:
+				if (instance == null)
+				{
+					instance = new global::sanguoprotocol.ArenaAsset();
+					ProtoReader.NoteObject(instance, source);
+				}
+				source.SkipField();
+				break;
+			}
+		}
+		if (instance == null)
+		{
+			instance = new global::sanguoprotocol.ArenaAsset();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
 	}
 }

@@ -10,7 +10,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
 	/// renumbering a case changes which Read overload runs for that key, and the stream is then
 	/// decoded as the wrong message.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source) {
+	protected override object Deserialize(int key, object value, ProtoReader source) {
 		// Each case casts value to that key's type. A null value passes any of these casts because
 		// every target is a reference type. A non-null value of another type throws
 		// InvalidCastException before any bytes are read from source.
@@ -492,6 +492,923 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
 			// from source, so the stream position does not move. Callers get no exception here and
 			// must handle a null result themselves.
 			default: return null;
+		}
+	}
+
+	/// <summary>
+	/// The types of this model, each at the index of its key in Deserialize and Serialize.
+	/// </summary>
+	private static readonly Type[] knownTypes = new Type[] {
+		typeof(sanguoprotocol.point2),
+		typeof(sanguoprotocol.ValuePair),
+		typeof(sanguoprotocol.ValueGroup),
+		typeof(sanguoprotocol.ValueGroupInfo),
+		typeof(sanguoprotocol.NCSLogin),
+		typeof(sanguoprotocol.NSCLogin),
+		typeof(sanguoprotocol.NEnterGame),
+		typeof(sanguoprotocol.CSLogout),
+		typeof(sanguoprotocol.SSMultiCastMessage),
+		typeof(sanguoprotocol.SCViewPositionDiffData),
+		typeof(sanguoprotocol.SCViewPlayerRemoveList),
+		typeof(sanguoprotocol.RemotePlayerInfo),
+		typeof(sanguoprotocol.ShrinkedCard),
+		typeof(sanguoprotocol.SCRemotePlayerDetailedInfo),
+		typeof(sanguoprotocol.SCViewPlayerAddList),
+		typeof(sanguoprotocol.CSMove),
+		typeof(sanguoprotocol.CSBattle),
+		typeof(sanguoprotocol.SCBattleResult),
+		typeof(sanguoprotocol.SCBattleResult.Action),
+		typeof(sanguoprotocol.SCBattleResult.Action.TargetDetail),
+		typeof(sanguoprotocol.SCBattleResult.Frame),
+		typeof(sanguoprotocol.SCDataUser),
+		typeof(sanguoprotocol.SCDataLevels),
+		typeof(sanguoprotocol.SCDataSoldiresTech),
+		typeof(sanguoprotocol.SCDataSoldiresTech.OneSoldireTech),
+		typeof(sanguoprotocol.CSTechClean),
+		typeof(sanguoprotocol.SCDataTroops),
+		typeof(sanguoprotocol.SCDataTroops.OneTroop),
+		typeof(sanguoprotocol.OneCard),
+		typeof(sanguoprotocol.SCDataCards),
+		typeof(sanguoprotocol.OneMagicWeapon),
+		typeof(sanguoprotocol.SCDataMagicWeapons),
+		typeof(sanguoprotocol.SCTopItem),
+		typeof(sanguoprotocol.SCTopList),
+		typeof(sanguoprotocol.CSTroopsBuzhenInfo),
+		typeof(sanguoprotocol.CSTroopsBuzhenInfo.vector2),
+		typeof(sanguoprotocol.CSTroopsSetSkillPriority),
+		typeof(sanguoprotocol.CSTroopsRoleChanged),
+		typeof(sanguoprotocol.CSHeartBeat),
+		typeof(sanguoprotocol.CSTaskFinished),
+		typeof(sanguoprotocol.SCDataMyTasks),
+		typeof(sanguoprotocol.CSSoldireTechUpgrade),
+		typeof(sanguoprotocol.SCDataMyAssets),
+		typeof(sanguoprotocol.CSCardDecompose),
+		typeof(sanguoprotocol.CSCardUpgrade),
+		typeof(sanguoprotocol.CSCardAdvanced),
+		typeof(sanguoprotocol.SCCardAdvSuccessResult),
+		typeof(sanguoprotocol.CSLotteryCard),
+		typeof(sanguoprotocol.SCLotteryCard),
+		typeof(sanguoprotocol.CSReqMixerLottery),
+		typeof(sanguoprotocol.CSReqSheetLottery),
+		typeof(sanguoprotocol.SCSheetLottery),
+		typeof(sanguoprotocol.SCHolidayInfo),
+		typeof(sanguoprotocol.SCHolidayGiftBoxInfo),
+		typeof(sanguoprotocol.stGoods),
+		typeof(sanguoprotocol.SCNormalRewardInfo),
+		typeof(sanguoprotocol.CSCardSmritiRequest),
+		typeof(sanguoprotocol.CSCardAdvStarRequest),
+		typeof(sanguoprotocol.CSCardCompoundRequest),
+		typeof(sanguoprotocol.CSCreateChar),
+		typeof(sanguoprotocol.SCCreateCharResult),
+		typeof(sanguoprotocol.CSPickFirstCard),
+		typeof(sanguoprotocol.CSReqShopBuy),
+		typeof(sanguoprotocol.SCShopCardData),
+		typeof(sanguoprotocol.SCRechargeReward),
+		typeof(sanguoprotocol.SCDataGuide),
+		typeof(sanguoprotocol.CSFinishGuide),
+		typeof(sanguoprotocol.SCTuituRewardAsset),
+		typeof(sanguoprotocol.CSDailyFreeDiamond),
+		typeof(sanguoprotocol.CSAdventureRequest),
+		typeof(sanguoprotocol.SCAdventureResult),
+		typeof(sanguoprotocol.SCTimeAdventureInit),
+		typeof(sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure),
+		typeof(sanguoprotocol.SCAdventureArchive),
+		typeof(sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure),
+		typeof(sanguoprotocol.CSOpenResUnit),
+		typeof(sanguoprotocol.CSHarvestResUnit),
+		typeof(sanguoprotocol.CSSetResUnitAttribute),
+		typeof(sanguoprotocol.ResTaskCard),
+		typeof(sanguoprotocol.ResTask),
+		typeof(sanguoprotocol.CSStartResTask),
+		typeof(sanguoprotocol.CSFinishResTask),
+		typeof(sanguoprotocol.CSRefreshResTask),
+		typeof(sanguoprotocol.SCResourceProduceAsset),
+		typeof(sanguoprotocol.SCResourceProduceAsset.ResUnit),
+		typeof(sanguoprotocol.LimitAsset),
+		typeof(sanguoprotocol.EnemyItem),
+		typeof(sanguoprotocol.EnemyAsset),
+		typeof(sanguoprotocol.SSResProduceEnemyMsg),
+		typeof(sanguoprotocol.ReservedDataAsset),
+		typeof(sanguoprotocol.ChallengeDataNode),
+		typeof(sanguoprotocol.ChallengeDataAsset),
+		typeof(sanguoprotocol.CSChallengeIndex),
+		typeof(sanguoprotocol.CSPvPFindTarget),
+		typeof(sanguoprotocol.SCPVPBattleRankInfo),
+		typeof(sanguoprotocol.SPvPWarriorInfo),
+		typeof(sanguoprotocol.SCPvpPlunderInfo),
+		typeof(sanguoprotocol.SCPvPInfo),
+		typeof(sanguoprotocol.CSStartPvP),
+		typeof(sanguoprotocol.GameEvent),
+		typeof(sanguoprotocol.WarriorDesc),
+		typeof(sanguoprotocol.EquipGrowth),
+		typeof(sanguoprotocol.EquipDesc),
+		typeof(sanguoprotocol.DamageParams),
+		typeof(sanguoprotocol.SkillDesc),
+		typeof(sanguoprotocol.SkillDescList),
+		typeof(sanguoprotocol.Path),
+		typeof(sanguoprotocol.PathList),
+		typeof(sanguoprotocol.MiliRestraint),
+		typeof(sanguoprotocol.SpecialAttack),
+		typeof(sanguoprotocol.SpecialAttack.Item),
+		typeof(sanguoprotocol.Zhanfa),
+		typeof(sanguoprotocol.Zhanfa.Item),
+		typeof(sanguoprotocol.SkillCastQueue),
+		typeof(sanguoprotocol.SkillCastQueue.Item),
+		typeof(sanguoprotocol.TechRestraint),
+		typeof(sanguoprotocol.BattleTroop),
+		typeof(sanguoprotocol.BattleData),
+		typeof(sanguoprotocol.EquipmentAssetData),
+		typeof(sanguoprotocol.EquipmentAsset),
+		typeof(sanguoprotocol.EquipmentDeployData),
+		typeof(sanguoprotocol.EquipmentDeployAsset),
+		typeof(sanguoprotocol.EquipmentActivityData),
+		typeof(sanguoprotocol.EquipmentActivityAsset),
+		typeof(sanguoprotocol.EquipmentResourceAsset),
+		typeof(sanguoprotocol.TroopAbstract),
+		typeof(sanguoprotocol.BattleAbstract),
+		typeof(sanguoprotocol.PVPRegister),
+		typeof(sanguoprotocol.BattleInfo),
+		typeof(sanguoprotocol.GlobalPVPBattleBase),
+		typeof(sanguoprotocol.PVPBattlePlunderInfo),
+		typeof(sanguoprotocol.GlobalPVPBattleInfo),
+		typeof(sanguoprotocol.GlobalPVPBattleResult),
+		typeof(sanguoprotocol.CSReqBuyGoods),
+		typeof(sanguoprotocol.SCRltBuyGoods),
+		typeof(sanguoprotocol.GMCommand),
+		typeof(sanguoprotocol.ActivityPlayerData),
+		typeof(sanguoprotocol.ActivityAsset),
+		typeof(sanguoprotocol.AccumulationActivityPlayerData),
+		typeof(sanguoprotocol.AccumulationActivityAsset),
+		typeof(sanguoprotocol.ActivityInfoData),
+		typeof(sanguoprotocol.ActivityInfo),
+		typeof(sanguoprotocol.OneAttachment),
+		typeof(sanguoprotocol.MailForm),
+		typeof(sanguoprotocol.OneMailAsset),
+		typeof(sanguoprotocol.MailAssets),
+		typeof(sanguoprotocol.MailData),
+		typeof(sanguoprotocol.MailDataList),
+		typeof(sanguoprotocol.MailRewards),
+		typeof(sanguoprotocol.FriendData),
+		typeof(sanguoprotocol.FriendAesst),
+		typeof(sanguoprotocol.FriendReqList),
+		typeof(sanguoprotocol.InviteAesst),
+		typeof(sanguoprotocol.ArenaTarget),
+		typeof(sanguoprotocol.ArenaAsset),
+		typeof(sanguoprotocol.ArenaBattleInfo),
+		typeof(sanguoprotocol.ArenaTotalRankData),
+		typeof(sanguoprotocol.ArenaTotalRank),
+		typeof(sanguoprotocol.RuneLevelBattleInfo),
+		typeof(sanguoprotocol.RuneLevelInfo),
+		typeof(sanguoprotocol.RuneLevelShowInfo),
+		typeof(sanguoprotocol.ClientInfo),
+		typeof(sanguoprotocol.ClientIdentifyInfo),
+		typeof(sanguoprotocol.IdentifyInfo),
+		typeof(sanguoprotocol.GMLoginRequest),
+		typeof(sanguoprotocol.GMCharSet),
+		typeof(sanguoprotocol.GMLoginResult),
+		typeof(sanguoprotocol.GMClientUpdateRequest),
+		typeof(sanguoprotocol.GMServerUpdateResult),
+		typeof(sanguoprotocol.GameConnectGMRequest),
+		typeof(sanguoprotocol.GMMailFileCreate),
+		typeof(sanguoprotocol.GMMailFileData),
+		typeof(sanguoprotocol.GMMailFileEnd),
+		typeof(sanguoprotocol.GMDealResult),
+		typeof(sanguoprotocol.GMPlayerCardQuery),
+		typeof(sanguoprotocol.GMPlayerCardQueryResult),
+		typeof(sanguoprotocol.GMPlayerDiamondQuery),
+		typeof(sanguoprotocol.GMPlayerDiamondQueryResult),
+		typeof(sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult),
+		typeof(sanguoprotocol.GMPlayerIngotQueryResult),
+		typeof(sanguoprotocol.GMPlayerAssetQuery),
+		typeof(sanguoprotocol.GMPlayerAssetQueryResult),
+		typeof(sanguoprotocol.GMPlayerAssetQueryResult.GMOnePlayerAsset),
+		typeof(sanguoprotocol.GMPlatformAccountQuery),
+		typeof(sanguoprotocol.GMPlatformAccountQueryResult),
+		typeof(sanguoprotocol.SCYellowBattlePlayerRecord),
+		typeof(sanguoprotocol.SCYellowBattleActivityInfo),
+		typeof(sanguoprotocol.SCYellowBattlePlayerInfo),
+		typeof(sanguoprotocol.SCYellowBattleOneNotice),
+		typeof(sanguoprotocol.SCYellowBattleNotices),
+		typeof(sanguoprotocol.ChatItem),
+		typeof(sanguoprotocol.ChatMsg),
+		typeof(sanguoprotocol.SingleCard),
+		typeof(sanguoprotocol.CardAttr),
+		typeof(sanguoprotocol.CSCharActive),
+		typeof(sanguoprotocol.SCPositionAsset),
+		typeof(sanguoprotocol.SCRechargeBackAsset),
+		typeof(sanguoprotocol.SCLunaCardData),
+		typeof(sanguoprotocol.SCLunaCardAsset),
+		typeof(sanguoprotocol.SCGiftPackageItem),
+		typeof(sanguoprotocol.SCGiftPackgeAsset),
+		typeof(sanguoprotocol.RepeatBattleResult),
+		typeof(sanguoprotocol.RepeatBattleResultList),
+		typeof(sanguoprotocol.GuildApplicantInfo),
+		typeof(sanguoprotocol.GuildDetailInfo),
+		typeof(sanguoprotocol.GuildMemberInfo),
+		typeof(sanguoprotocol.GuildNewsInfo),
+		typeof(sanguoprotocol.SCGuildList),
+		typeof(sanguoprotocol.CSReqCreateGuild),
+		typeof(sanguoprotocol.SCCreateGuild),
+		typeof(sanguoprotocol.CSReqApplyGuild),
+		typeof(sanguoprotocol.SCApplyGuild),
+		typeof(sanguoprotocol.SCGuildBaseInfo),
+		typeof(sanguoprotocol.SCReqGuildMemberList),
+		typeof(sanguoprotocol.CSReqDonateToGuild),
+		typeof(sanguoprotocol.SCDonateToGuild),
+		typeof(sanguoprotocol.SCQuitGuild),
+		typeof(sanguoprotocol.CSReqModifyGuildDesc),
+		typeof(sanguoprotocol.SCModifyGuildDesc),
+		typeof(sanguoprotocol.SCDismissGuild),
+		typeof(sanguoprotocol.CSReqPassGuildApplicant),
+		typeof(sanguoprotocol.SCGetGuildTech),
+		typeof(sanguoprotocol.CSReqVisitGuildMember),
+		typeof(sanguoprotocol.SCVisitGuildMember),
+		typeof(sanguoprotocol.CSReqKickoffGuildMember),
+		typeof(sanguoprotocol.CSReqViceMasterTitleChange),
+		typeof(sanguoprotocol.SCViceMasterTitleChange),
+		typeof(sanguoprotocol.SCGuildActivityInfo),
+		typeof(sanguoprotocol.SCGainRewardJubaopen),
+		typeof(sanguoprotocol.SCReqGuildApplicants),
+		typeof(sanguoprotocol.SCReqGuildNews),
+		typeof(sanguoprotocol.SCGuildMemberInfo),
+		typeof(sanguoprotocol.CSReqModifyGuildNotice),
+		typeof(sanguoprotocol.SCModifyGuildNotice),
+		typeof(sanguoprotocol.CSReqModifyGuildLabels),
+		typeof(sanguoprotocol.SCModifyGuildLabels),
+		typeof(sanguoprotocol.CSReqModifyGuildName),
+		typeof(sanguoprotocol.SCModifyGuildName),
+		typeof(sanguoprotocol.CompetitorData),
+		typeof(sanguoprotocol.CompetitorInfo),
+		typeof(sanguoprotocol.CompetitorTeamMember),
+		typeof(sanguoprotocol.CompetitorTeam),
+		typeof(sanguoprotocol.CompetitorTeamInfo),
+		typeof(sanguoprotocol.GuildHuangjinRankingNode),
+		typeof(sanguoprotocol.SCGuildHuangjinRankingInfo),
+		typeof(sanguoprotocol.AccreditCardRequestNode),
+		typeof(sanguoprotocol.CSReqAccreditCard),
+		typeof(sanguoprotocol.AccreditCardNode),
+		typeof(sanguoprotocol.AccreditMapNode),
+		typeof(sanguoprotocol.SCAccreditCardInfo),
+		typeof(sanguoprotocol.CSReqCompleteEvent),
+		typeof(sanguoprotocol.SCNotifyEventShow),
+		typeof(sanguoprotocol.CSReqGetCompleteEventRewards),
+		typeof(sanguoprotocol.SCAccreditEventList),
+		typeof(sanguoprotocol.AccreditBatchRewardUnit),
+		typeof(sanguoprotocol.SCAccreditBatchCompleteEvents),
+		typeof(sanguoprotocol.SCCardTransferInfo),
+		typeof(sanguoprotocol.SCTransferCardToBlood),
+		typeof(sanguoprotocol.CardTransferBloodRankingNode),
+		typeof(sanguoprotocol.SCCardTransferBloodRankingList),
+		typeof(sanguoprotocol.CardTransferBloodNode),
+		typeof(sanguoprotocol.SCHammerBeat),
+		typeof(sanguoprotocol.SCCardTransferBloodFeedList),
+		typeof(sanguoprotocol.RepeatChallengeResult),
+		typeof(sanguoprotocol.RepeatChallengeResultList),
+		typeof(sanguoprotocol.GuildWarBidSimpleNode),
+		typeof(sanguoprotocol.GuildWarBidFeedNode),
+		typeof(sanguoprotocol.SCGetAllGuildWarBidInfo),
+		typeof(sanguoprotocol.CSReqBidForGuildWar),
+		typeof(sanguoprotocol.SCBidForGuildWar),
+		typeof(sanguoprotocol.BuildingPlayerNode),
+		typeof(sanguoprotocol.GuildWarPlayerState),
+		typeof(sanguoprotocol.GuildWarGuildSimpleInfo),
+		typeof(sanguoprotocol.GuildWarPairNode),
+		typeof(sanguoprotocol.BuildingConquereState),
+		typeof(sanguoprotocol.BuildingStateNode),
+		typeof(sanguoprotocol.GuildWarGlobalInfo),
+		typeof(sanguoprotocol.BuildingBattlePairNode),
+		typeof(sanguoprotocol.GuildWarSingleServerGuilds),
+		typeof(sanguoprotocol.SCGroupServerGuilds),
+		typeof(sanguoprotocol.CSReqGlobalGuildInfo),
+		typeof(sanguoprotocol.SCGlobalGuildInfo),
+		typeof(sanguoprotocol.GuildWarRoundPairNode),
+		typeof(sanguoprotocol.GuildWarMasterCmdNode),
+		typeof(sanguoprotocol.CSReqGuildWarInfo),
+		typeof(sanguoprotocol.SCGuildWarInfo),
+		typeof(sanguoprotocol.CSReqGuildWarPairInfo),
+		typeof(sanguoprotocol.SCGuildWarPairInfo),
+		typeof(sanguoprotocol.CSReqGuildWarGuildBattleInfo),
+		typeof(sanguoprotocol.GuildWarBattleRlt),
+		typeof(sanguoprotocol.SCGuildWarGuildBattleInfo),
+		typeof(sanguoprotocol.GuildWarGuildScore),
+		typeof(sanguoprotocol.SCGuildWarGlobalGuildRanking),
+		typeof(sanguoprotocol.GuildWarPlayerScore),
+		typeof(sanguoprotocol.SCGuildWarGlobalPlayerRanking),
+		typeof(sanguoprotocol.CSReqGuildWarAct),
+		typeof(sanguoprotocol.SCViewBuilding),
+		typeof(sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking),
+		typeof(sanguoprotocol.SCGuildWarRoundGuildPlayerRanking),
+		typeof(sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking),
+		typeof(sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking),
+		typeof(sanguoprotocol.GuildWarBattleFeed),
+		typeof(sanguoprotocol.CSReqGuildWarBattleFeed),
+		typeof(sanguoprotocol.SCGuildWarBattleFeed),
+		typeof(sanguoprotocol.SCNotifyPlayerBattle),
+		typeof(sanguoprotocol.SCNotifyBuildingConquereState),
+		typeof(sanguoprotocol.SCNotifyBuildingState),
+		typeof(sanguoprotocol.SCNotifyGuildWarPlayerState),
+		typeof(sanguoprotocol.SCNotifyGuildWarStage),
+		typeof(sanguoprotocol.SCNotifyGuildWarBattleRlt),
+		typeof(sanguoprotocol.CSReqGuildWarMasterCmd),
+		typeof(sanguoprotocol.SCGuildWarMasterCmd),
+		typeof(sanguoprotocol.SSReqGuildWarAct),
+		typeof(sanguoprotocol.SSNotifyBuildingState),
+		typeof(sanguoprotocol.SSNotifyGuildWarPlayerState),
+		typeof(sanguoprotocol.SSNotifyGuildWarStage),
+		typeof(sanguoprotocol.SSNotifyPlayerBattle),
+		typeof(sanguoprotocol.SSNotifyBuildingConquereState),
+		typeof(sanguoprotocol.SSNotifyGuildWarBattleRlt),
+		typeof(sanguoprotocol.GuildWarGuildRanking),
+		typeof(sanguoprotocol.SSNotifyGuildWarRanking),
+		typeof(sanguoprotocol.SSNotifyGuildWarBattleFeed),
+		typeof(sanguoprotocol.SSReqBuyBattleCount),
+		typeof(sanguoprotocol.SSReqClearTiredLayer),
+		typeof(sanguoprotocol.GlobalWarRoomInfo),
+		typeof(sanguoprotocol.GlobalWarRoomMemberInfo),
+		typeof(sanguoprotocol.GlobalRoomList),
+		typeof(sanguoprotocol.SCGlobalGetAllPreparingRooms),
+		typeof(sanguoprotocol.SCGlobalGetAllInviteList),
+		typeof(sanguoprotocol.GlobalRoomMemberList),
+		typeof(sanguoprotocol.SCNotifyGlobalRoomInfo),
+		typeof(sanguoprotocol.CSReqGlobalAddToRoom),
+		typeof(sanguoprotocol.CSReqGlobalKickOffFromRoom),
+		typeof(sanguoprotocol.CSReqGlobalInviteToRoom),
+		typeof(sanguoprotocol.CSReqGlobalAnswerToEnterRoom),
+		typeof(sanguoprotocol.CSReqGlobalChangeMaster),
+		typeof(sanguoprotocol.SSReqGlobalGoMatching),
+		typeof(sanguoprotocol.SSReqGlobalCancelMatching),
+		typeof(sanguoprotocol.SSGlobalCancelMatching),
+		typeof(sanguoprotocol.GlobalWarBuildingPlayerNode),
+		typeof(sanguoprotocol.GlobalWarPlayerState),
+		typeof(sanguoprotocol.GlobalWarRoomSimpleInfo),
+		typeof(sanguoprotocol.GlobalWarPairNode),
+		typeof(sanguoprotocol.GlobalWarBuildingConquereState),
+		typeof(sanguoprotocol.GlobalWarBuildingStateNode),
+		typeof(sanguoprotocol.GlobalWarBuildingBattlePairNode),
+		typeof(sanguoprotocol.GlobalWarMasterCmdNode),
+		typeof(sanguoprotocol.SCGlobalWarInfo),
+		typeof(sanguoprotocol.GlobalWarPlayerScore),
+		typeof(sanguoprotocol.SCGlobalWarPlayerRanking),
+		typeof(sanguoprotocol.CSReqGlobalWarAct),
+		typeof(sanguoprotocol.SCGlobalWarViewBuilding),
+		typeof(sanguoprotocol.GlobalWarBattleFeed),
+		typeof(sanguoprotocol.CSReqGlobalWarBattleFeed),
+		typeof(sanguoprotocol.SCGlobalWarBattleFeed),
+		typeof(sanguoprotocol.SCGlobalWarNotifyPlayerBattle),
+		typeof(sanguoprotocol.SCGlobalWarNotifyBuildingConquereState),
+		typeof(sanguoprotocol.SCGlobalWarNotifyBuildingState),
+		typeof(sanguoprotocol.SCGlobalWarNotifyPlayerState),
+		typeof(sanguoprotocol.SCGlobalWarNotifyStage),
+		typeof(sanguoprotocol.SCGlobalWarNotifyBattleRlt),
+		typeof(sanguoprotocol.CSReqGlobalWarMasterCmd),
+		typeof(sanguoprotocol.SCGlobalWarMasterCmd),
+		typeof(sanguoprotocol.SSReqGlobalWarAct),
+		typeof(sanguoprotocol.SSGlobalWarNotifyBuildingState),
+		typeof(sanguoprotocol.SSGlobalWarNotifyPlayerState),
+		typeof(sanguoprotocol.SSGlobalWarNotifyStage),
+		typeof(sanguoprotocol.SSGlobalWarNotifyPlayerBattle),
+		typeof(sanguoprotocol.SSGlobalWarNotifyBuildingConquereState),
+		typeof(sanguoprotocol.GlobalWarPlayerBattleRltNode),
+		typeof(sanguoprotocol.SSGlobalWarNotifyBattleRlt),
+		typeof(sanguoprotocol.SSGlobalWarNotifyBattleFeed),
+		typeof(sanguoprotocol.SSReqGlobalWarBuyBattleCount),
+		typeof(sanguoprotocol.SSReqGlobalWarCLearTiredLayer),
+		typeof(sanguoprotocol.SSNotifyGlobalWarEnterAutoState),
+		typeof(sanguoprotocol.SSNotifyGlobalWarLeaveAutoState),
+		typeof(sanguoprotocol.SSNotifyGlobalWarKickOff),
+		typeof(sanguoprotocol.SSGLobalMaster),
+		typeof(sanguoprotocol.SSReqGlobalWarMasterCmd),
+		typeof(sanguoprotocol.SSGlobalWarMasterCmd),
+		typeof(sanguoprotocol.SCGlobalWarNotifyOpenFlag),
+		typeof(sanguoprotocol.SSGlobalWarNotifyOpenFlag),
+		typeof(sanguoprotocol.SCGlobalWarCanInvitedFriendList),
+		typeof(sanguoprotocol.CCSelfBRecord),
+		typeof(sanguoprotocol.CCSelfBRecordList),
+		typeof(sanguoprotocol.CCPlayerbackAttacker),
+		typeof(sanguoprotocol.CCPlaybackItem),
+		typeof(sanguoprotocol.CCPlayback),
+		typeof(sanguoprotocol.CCPlayer),
+		typeof(sanguoprotocol.CCCity),
+		typeof(sanguoprotocol.CCMoveTeam),
+		typeof(sanguoprotocol.CCGuildFlag),
+		typeof(sanguoprotocol.CCDisbandTeam),
+		typeof(sanguoprotocol.CCFinalRewardInfo),
+		typeof(sanguoprotocol.CCAutoBuyBingli),
+		typeof(sanguoprotocol.CCRaoxiInfo),
+		typeof(sanguoprotocol.CCGroupInfo),
+		typeof(sanguoprotocol.CCGuildFlags),
+		typeof(sanguoprotocol.CCBattleCreature),
+		typeof(sanguoprotocol.CCBattleData),
+		typeof(sanguoprotocol.SCGetGuildMsg),
+		typeof(sanguoprotocol.CSReqModifyGuildMsg),
+		typeof(sanguoprotocol.SCModifyGuildMsg),
+		typeof(sanguoprotocol.GuildMemberMsgNode),
+		typeof(sanguoprotocol.SCGetGuildMemberMsg),
+		typeof(sanguoprotocol.SCGetGuildMsgFlag),
+		typeof(sanguoprotocol.CSReqGuildVisitBack),
+		typeof(sanguoprotocol.TrainingBookData),
+		typeof(sanguoprotocol.TrainingBookInfo),
+		typeof(sanguoprotocol.TrainingCardData),
+		typeof(sanguoprotocol.TrainingCardInfo),
+		typeof(sanguoprotocol.GiftPackageReq),
+		typeof(sanguoprotocol.GiftPackageRsp),
+		typeof(sanguoprotocol.GiftPackageBuyCountReset),
+		typeof(sanguoprotocol.PlayerReturnItem),
+		typeof(sanguoprotocol.PlayerReturnMsg),
+		typeof(sanguoprotocol.NewPlayerActiMsg),
+		typeof(sanguoprotocol.TroopWarrior),
+		typeof(sanguoprotocol.TroopEquip),
+		typeof(sanguoprotocol.TroopData),
+		typeof(sanguoprotocol.CSLoadBattleTroop),
+		typeof(sanguoprotocol.CSCopyBattleTroop),
+		typeof(sanguoprotocol.CSSetBattleTroop),
+		typeof(sanguoprotocol.CSChangeBattleTroopOrder),
+		typeof(sanguoprotocol.SCLoadBattleTroop),
+		typeof(sanguoprotocol.SCCopyBattleTroop),
+		typeof(sanguoprotocol.SCSetBattleTroop),
+		typeof(sanguoprotocol.SCChangeBattleTroopOrder),
+		typeof(sanguoprotocol.CSTopteamBuyBetChance),
+		typeof(sanguoprotocol.SCTopteamBuyBetChance),
+		typeof(sanguoprotocol.CSTopteamLikeTeam),
+		typeof(sanguoprotocol.SCTopteamLikeTeam),
+		typeof(sanguoprotocol.SCDailySignInfo),
+		typeof(sanguoprotocol.SimpleTroop),
+		typeof(sanguoprotocol.CSSetSimpleTroop),
+		typeof(sanguoprotocol.KungfuPlayer),
+		typeof(sanguoprotocol.KungfuRoom),
+		typeof(sanguoprotocol.SCKungfuInfo),
+		typeof(sanguoprotocol.MarketItem),
+		typeof(sanguoprotocol.SCSMarket),
+		typeof(sanguoprotocol.SCSMarketInfo),
+		typeof(sanguoprotocol.Item),
+		typeof(sanguoprotocol.ItemBag),
+		typeof(sanguoprotocol.SCItemAssets),
+		typeof(sanguoprotocol.CashGiftBagItem),
+		typeof(sanguoprotocol.SCCashGiftBagList),
+		typeof(sanguoprotocol.SCBattleArrayInfo),
+		typeof(sanguoprotocol.SCTreasureLottery),
+	};
+
+	/// <summary>
+	/// A type's key is its case number in Deserialize; any other type gets -1.
+	/// </summary>
+	protected override int GetKeyImpl(Type key) {
+		return Array.IndexOf(knownTypes, key);
+	}
+
+	/// <summary>
+	/// Writes one object of a known kind; the key picks the type exactly as in Deserialize.
+	/// </summary>
+	protected override void Serialize(int key, object value, ProtoWriter dest) {
+		switch(key) {
+			case 0: Write((sanguoprotocol.point2)value, dest); return;
+			case 1: Write((sanguoprotocol.ValuePair)value, dest); return;
+			case 2: Write((sanguoprotocol.ValueGroup)value, dest); return;
+			case 3: Write((sanguoprotocol.ValueGroupInfo)value, dest); return;
+			case 4: Write((sanguoprotocol.NCSLogin)value, dest); return;
+			case 5: Write((sanguoprotocol.NSCLogin)value, dest); return;
+			case 6: Write((sanguoprotocol.NEnterGame)value, dest); return;
+			case 7: Write((sanguoprotocol.CSLogout)value, dest); return;
+			case 8: Write((sanguoprotocol.SSMultiCastMessage)value, dest); return;
+			case 9: Write((sanguoprotocol.SCViewPositionDiffData)value, dest); return;
+			case 10: Write((sanguoprotocol.SCViewPlayerRemoveList)value, dest); return;
+			case 11: Write((sanguoprotocol.RemotePlayerInfo)value, dest); return;
+			case 12: Write((sanguoprotocol.ShrinkedCard)value, dest); return;
+			case 13: Write((sanguoprotocol.SCRemotePlayerDetailedInfo)value, dest); return;
+			case 14: Write((sanguoprotocol.SCViewPlayerAddList)value, dest); return;
+			case 15: Write((sanguoprotocol.CSMove)value, dest); return;
+			case 16: Write((sanguoprotocol.CSBattle)value, dest); return;
+			case 17: Write((sanguoprotocol.SCBattleResult)value, dest); return;
+			case 18: Write((sanguoprotocol.SCBattleResult.Action)value, dest); return;
+			case 19: Write((sanguoprotocol.SCBattleResult.Action.TargetDetail)value, dest); return;
+			case 20: Write((sanguoprotocol.SCBattleResult.Frame)value, dest); return;
+			case 21: Write((sanguoprotocol.SCDataUser)value, dest); return;
+			case 22: Write((sanguoprotocol.SCDataLevels)value, dest); return;
+			case 23: Write((sanguoprotocol.SCDataSoldiresTech)value, dest); return;
+			case 24: Write((sanguoprotocol.SCDataSoldiresTech.OneSoldireTech)value, dest); return;
+			case 25: Write((sanguoprotocol.CSTechClean)value, dest); return;
+			case 26: Write((sanguoprotocol.SCDataTroops)value, dest); return;
+			case 27: Write((sanguoprotocol.SCDataTroops.OneTroop)value, dest); return;
+			case 28: Write((sanguoprotocol.OneCard)value, dest); return;
+			case 29: Write((sanguoprotocol.SCDataCards)value, dest); return;
+			case 30: Write((sanguoprotocol.OneMagicWeapon)value, dest); return;
+			case 31: Write((sanguoprotocol.SCDataMagicWeapons)value, dest); return;
+			case 32: Write((sanguoprotocol.SCTopItem)value, dest); return;
+			case 33: Write((sanguoprotocol.SCTopList)value, dest); return;
+			case 34: Write((sanguoprotocol.CSTroopsBuzhenInfo)value, dest); return;
+			case 35: Write((sanguoprotocol.CSTroopsBuzhenInfo.vector2)value, dest); return;
+			case 36: Write((sanguoprotocol.CSTroopsSetSkillPriority)value, dest); return;
+			case 37: Write((sanguoprotocol.CSTroopsRoleChanged)value, dest); return;
+			case 38: Write((sanguoprotocol.CSHeartBeat)value, dest); return;
+			case 39: Write((sanguoprotocol.CSTaskFinished)value, dest); return;
+			case 40: Write((sanguoprotocol.SCDataMyTasks)value, dest); return;
+			case 41: Write((sanguoprotocol.CSSoldireTechUpgrade)value, dest); return;
+			case 42: Write((sanguoprotocol.SCDataMyAssets)value, dest); return;
+			case 43: Write((sanguoprotocol.CSCardDecompose)value, dest); return;
+			case 44: Write((sanguoprotocol.CSCardUpgrade)value, dest); return;
+			case 45: Write((sanguoprotocol.CSCardAdvanced)value, dest); return;
+			case 46: Write((sanguoprotocol.SCCardAdvSuccessResult)value, dest); return;
+			case 47: Write((sanguoprotocol.CSLotteryCard)value, dest); return;
+			case 48: Write((sanguoprotocol.SCLotteryCard)value, dest); return;
+			case 49: Write((sanguoprotocol.CSReqMixerLottery)value, dest); return;
+			case 50: Write((sanguoprotocol.CSReqSheetLottery)value, dest); return;
+			case 51: Write((sanguoprotocol.SCSheetLottery)value, dest); return;
+			case 52: Write((sanguoprotocol.SCHolidayInfo)value, dest); return;
+			case 53: Write((sanguoprotocol.SCHolidayGiftBoxInfo)value, dest); return;
+			case 54: Write((sanguoprotocol.stGoods)value, dest); return;
+			case 55: Write((sanguoprotocol.SCNormalRewardInfo)value, dest); return;
+			case 56: Write((sanguoprotocol.CSCardSmritiRequest)value, dest); return;
+			case 57: Write((sanguoprotocol.CSCardAdvStarRequest)value, dest); return;
+			case 58: Write((sanguoprotocol.CSCardCompoundRequest)value, dest); return;
+			case 59: Write((sanguoprotocol.CSCreateChar)value, dest); return;
+			case 60: Write((sanguoprotocol.SCCreateCharResult)value, dest); return;
+			case 61: Write((sanguoprotocol.CSPickFirstCard)value, dest); return;
+			case 62: Write((sanguoprotocol.CSReqShopBuy)value, dest); return;
+			case 63: Write((sanguoprotocol.SCShopCardData)value, dest); return;
+			case 64: Write((sanguoprotocol.SCRechargeReward)value, dest); return;
+			case 65: Write((sanguoprotocol.SCDataGuide)value, dest); return;
+			case 66: Write((sanguoprotocol.CSFinishGuide)value, dest); return;
+			case 67: Write((sanguoprotocol.SCTuituRewardAsset)value, dest); return;
+			case 68: Write((sanguoprotocol.CSDailyFreeDiamond)value, dest); return;
+			case 69: Write((sanguoprotocol.CSAdventureRequest)value, dest); return;
+			case 70: Write((sanguoprotocol.SCAdventureResult)value, dest); return;
+			case 71: Write((sanguoprotocol.SCTimeAdventureInit)value, dest); return;
+			case 72: Write((sanguoprotocol.SCTimeAdventureInit.OneTimeAdventure)value, dest); return;
+			case 73: Write((sanguoprotocol.SCAdventureArchive)value, dest); return;
+			case 74: Write((sanguoprotocol.SCAdventureArchive.SCOneTimeAdventure)value, dest); return;
+			case 75: Write((sanguoprotocol.CSOpenResUnit)value, dest); return;
+			case 76: Write((sanguoprotocol.CSHarvestResUnit)value, dest); return;
+			case 77: Write((sanguoprotocol.CSSetResUnitAttribute)value, dest); return;
+			case 78: Write((sanguoprotocol.ResTaskCard)value, dest); return;
+			case 79: Write((sanguoprotocol.ResTask)value, dest); return;
+			case 80: Write((sanguoprotocol.CSStartResTask)value, dest); return;
+			case 81: Write((sanguoprotocol.CSFinishResTask)value, dest); return;
+			case 82: Write((sanguoprotocol.CSRefreshResTask)value, dest); return;
+			case 83: Write((sanguoprotocol.SCResourceProduceAsset)value, dest); return;
+			case 84: Write((sanguoprotocol.SCResourceProduceAsset.ResUnit)value, dest); return;
+			case 85: Write((sanguoprotocol.LimitAsset)value, dest); return;
+			case 86: Write((sanguoprotocol.EnemyItem)value, dest); return;
+			case 87: Write((sanguoprotocol.EnemyAsset)value, dest); return;
+			case 88: Write((sanguoprotocol.SSResProduceEnemyMsg)value, dest); return;
+			case 89: Write((sanguoprotocol.ReservedDataAsset)value, dest); return;
+			case 90: Write((sanguoprotocol.ChallengeDataNode)value, dest); return;
+			case 91: Write((sanguoprotocol.ChallengeDataAsset)value, dest); return;
+			case 92: Write((sanguoprotocol.CSChallengeIndex)value, dest); return;
+			case 93: Write((sanguoprotocol.CSPvPFindTarget)value, dest); return;
+			case 94: Write((sanguoprotocol.SCPVPBattleRankInfo)value, dest); return;
+			case 95: Write((sanguoprotocol.SPvPWarriorInfo)value, dest); return;
+			case 96: Write((sanguoprotocol.SCPvpPlunderInfo)value, dest); return;
+			case 97: Write((sanguoprotocol.SCPvPInfo)value, dest); return;
+			case 98: Write((sanguoprotocol.CSStartPvP)value, dest); return;
+			case 99: Write((sanguoprotocol.GameEvent)value, dest); return;
+			case 100: Write((sanguoprotocol.WarriorDesc)value, dest); return;
+			case 101: Write((sanguoprotocol.EquipGrowth)value, dest); return;
+			case 102: Write((sanguoprotocol.EquipDesc)value, dest); return;
+			case 103: Write((sanguoprotocol.DamageParams)value, dest); return;
+			case 104: Write((sanguoprotocol.SkillDesc)value, dest); return;
+			case 105: Write((sanguoprotocol.SkillDescList)value, dest); return;
+			case 106: Write((sanguoprotocol.Path)value, dest); return;
+			case 107: Write((sanguoprotocol.PathList)value, dest); return;
+			case 108: Write((sanguoprotocol.MiliRestraint)value, dest); return;
+			case 109: Write((sanguoprotocol.SpecialAttack)value, dest); return;
+			case 110: Write((sanguoprotocol.SpecialAttack.Item)value, dest); return;
+			case 111: Write((sanguoprotocol.Zhanfa)value, dest); return;
+			case 112: Write((sanguoprotocol.Zhanfa.Item)value, dest); return;
+			case 113: Write((sanguoprotocol.SkillCastQueue)value, dest); return;
+			case 114: Write((sanguoprotocol.SkillCastQueue.Item)value, dest); return;
+			case 115: Write((sanguoprotocol.TechRestraint)value, dest); return;
+			case 116: Write((sanguoprotocol.BattleTroop)value, dest); return;
+			case 117: Write((sanguoprotocol.BattleData)value, dest); return;
+			case 118: Write((sanguoprotocol.EquipmentAssetData)value, dest); return;
+			case 119: Write((sanguoprotocol.EquipmentAsset)value, dest); return;
+			case 120: Write((sanguoprotocol.EquipmentDeployData)value, dest); return;
+			case 121: Write((sanguoprotocol.EquipmentDeployAsset)value, dest); return;
+			case 122: Write((sanguoprotocol.EquipmentActivityData)value, dest); return;
+			case 123: Write((sanguoprotocol.EquipmentActivityAsset)value, dest); return;
+			case 124: Write((sanguoprotocol.EquipmentResourceAsset)value, dest); return;
+			case 125: Write((sanguoprotocol.TroopAbstract)value, dest); return;
+			case 126: Write((sanguoprotocol.BattleAbstract)value, dest); return;
+			case 127: Write((sanguoprotocol.PVPRegister)value, dest); return;
+			case 128: Write((sanguoprotocol.BattleInfo)value, dest); return;
+			case 129: Write((sanguoprotocol.GlobalPVPBattleBase)value, dest); return;
+			case 130: Write((sanguoprotocol.PVPBattlePlunderInfo)value, dest); return;
+			case 131: Write((sanguoprotocol.GlobalPVPBattleInfo)value, dest); return;
+			case 132: Write((sanguoprotocol.GlobalPVPBattleResult)value, dest); return;
+			case 133: Write((sanguoprotocol.CSReqBuyGoods)value, dest); return;
+			case 134: Write((sanguoprotocol.SCRltBuyGoods)value, dest); return;
+			case 135: Write((sanguoprotocol.GMCommand)value, dest); return;
+			case 136: Write((sanguoprotocol.ActivityPlayerData)value, dest); return;
+			case 137: Write((sanguoprotocol.ActivityAsset)value, dest); return;
+			case 138: Write((sanguoprotocol.AccumulationActivityPlayerData)value, dest); return;
+			case 139: Write((sanguoprotocol.AccumulationActivityAsset)value, dest); return;
+			case 140: Write((sanguoprotocol.ActivityInfoData)value, dest); return;
+			case 141: Write((sanguoprotocol.ActivityInfo)value, dest); return;
+			case 142: Write((sanguoprotocol.OneAttachment)value, dest); return;
+			case 143: Write((sanguoprotocol.MailForm)value, dest); return;
+			case 144: Write((sanguoprotocol.OneMailAsset)value, dest); return;
+			case 145: Write((sanguoprotocol.MailAssets)value, dest); return;
+			case 146: Write((sanguoprotocol.MailData)value, dest); return;
+			case 147: Write((sanguoprotocol.MailDataList)value, dest); return;
+			case 148: Write((sanguoprotocol.MailRewards)value, dest); return;
+			case 149: Write((sanguoprotocol.FriendData)value, dest); return;
+			case 150: Write((sanguoprotocol.FriendAesst)value, dest); return;
+			case 151: Write((sanguoprotocol.FriendReqList)value, dest); return;
+			case 152: Write((sanguoprotocol.InviteAesst)value, dest); return;
+			case 153: Write((sanguoprotocol.ArenaTarget)value, dest); return;
+			case 154: Write((sanguoprotocol.ArenaAsset)value, dest); return;
+			case 155: Write((sanguoprotocol.ArenaBattleInfo)value, dest); return;
+			case 156: Write((sanguoprotocol.ArenaTotalRankData)value, dest); return;
+			case 157: Write((sanguoprotocol.ArenaTotalRank)value, dest); return;
+			case 158: Write((sanguoprotocol.RuneLevelBattleInfo)value, dest); return;
+			case 159: Write((sanguoprotocol.RuneLevelInfo)value, dest); return;
+			case 160: Write((sanguoprotocol.RuneLevelShowInfo)value, dest); return;
+			case 161: Write((sanguoprotocol.ClientInfo)value, dest); return;
+			case 162: Write((sanguoprotocol.ClientIdentifyInfo)value, dest); return;
+			case 163: Write((sanguoprotocol.IdentifyInfo)value, dest); return;
+			case 164: Write((sanguoprotocol.GMLoginRequest)value, dest); return;
+			case 165: Write((sanguoprotocol.GMCharSet)value, dest); return;
+			case 166: Write((sanguoprotocol.GMLoginResult)value, dest); return;
+			case 167: Write((sanguoprotocol.GMClientUpdateRequest)value, dest); return;
+			case 168: Write((sanguoprotocol.GMServerUpdateResult)value, dest); return;
+			case 169: Write((sanguoprotocol.GameConnectGMRequest)value, dest); return;
+			case 170: Write((sanguoprotocol.GMMailFileCreate)value, dest); return;
+			case 171: Write((sanguoprotocol.GMMailFileData)value, dest); return;
+			case 172: Write((sanguoprotocol.GMMailFileEnd)value, dest); return;
+			case 173: Write((sanguoprotocol.GMDealResult)value, dest); return;
+			case 174: Write((sanguoprotocol.GMPlayerCardQuery)value, dest); return;
+			case 175: Write((sanguoprotocol.GMPlayerCardQueryResult)value, dest); return;
+			case 176: Write((sanguoprotocol.GMPlayerDiamondQuery)value, dest); return;
+			case 177: Write((sanguoprotocol.GMPlayerDiamondQueryResult)value, dest); return;
+			case 178: Write((sanguoprotocol.GMPlayerDiamondQueryResult.GMOnePlayerDiamondQueryResult)value, dest); return;
+			case 179: Write((sanguoprotocol.GMPlayerIngotQueryResult)value, dest); return;
+			case 180: Write((sanguoprotocol.GMPlayerAssetQuery)value, dest); return;
+			case 181: Write((sanguoprotocol.GMPlayerAssetQueryResult)value, dest); return;
+			case 182: Write((sanguoprotocol.GMPlayerAssetQueryResult.GMOnePlayerAsset)value, dest); return;
+			case 183: Write((sanguoprotocol.GMPlatformAccountQuery)value, dest); return;
+			case 184: Write((sanguoprotocol.GMPlatformAccountQueryResult)value, dest); return;
+			case 185: Write((sanguoprotocol.SCYellowBattlePlayerRecord)value, dest); return;
+			case 186: Write((sanguoprotocol.SCYellowBattleActivityInfo)value, dest); return;
+			case 187: Write((sanguoprotocol.SCYellowBattlePlayerInfo)value, dest); return;
+			case 188: Write((sanguoprotocol.SCYellowBattleOneNotice)value, dest); return;
+			case 189: Write((sanguoprotocol.SCYellowBattleNotices)value, dest); return;
+			case 190: Write((sanguoprotocol.ChatItem)value, dest); return;
+			case 191: Write((sanguoprotocol.ChatMsg)value, dest); return;
+			case 192: Write((sanguoprotocol.SingleCard)value, dest); return;
+			case 193: Write((sanguoprotocol.CardAttr)value, dest); return;
+			case 194: Write((sanguoprotocol.CSCharActive)value, dest); return;
+			case 195: Write((sanguoprotocol.SCPositionAsset)value, dest); return;
+			case 196: Write((sanguoprotocol.SCRechargeBackAsset)value, dest); return;
+			case 197: Write((sanguoprotocol.SCLunaCardData)value, dest); return;
+			case 198: Write((sanguoprotocol.SCLunaCardAsset)value, dest); return;
+			case 199: Write((sanguoprotocol.SCGiftPackageItem)value, dest); return;
+			case 200: Write((sanguoprotocol.SCGiftPackgeAsset)value, dest); return;
+			case 201: Write((sanguoprotocol.RepeatBattleResult)value, dest); return;
+			case 202: Write((sanguoprotocol.RepeatBattleResultList)value, dest); return;
+			case 203: Write((sanguoprotocol.GuildApplicantInfo)value, dest); return;
+			case 204: Write((sanguoprotocol.GuildDetailInfo)value, dest); return;
+			case 205: Write((sanguoprotocol.GuildMemberInfo)value, dest); return;
+			case 206: Write((sanguoprotocol.GuildNewsInfo)value, dest); return;
+			case 207: Write((sanguoprotocol.SCGuildList)value, dest); return;
+			case 208: Write((sanguoprotocol.CSReqCreateGuild)value, dest); return;
+			case 209: Write((sanguoprotocol.SCCreateGuild)value, dest); return;
+			case 210: Write((sanguoprotocol.CSReqApplyGuild)value, dest); return;
+			case 211: Write((sanguoprotocol.SCApplyGuild)value, dest); return;
+			case 212: Write((sanguoprotocol.SCGuildBaseInfo)value, dest); return;
+			case 213: Write((sanguoprotocol.SCReqGuildMemberList)value, dest); return;
+			case 214: Write((sanguoprotocol.CSReqDonateToGuild)value, dest); return;
+			case 215: Write((sanguoprotocol.SCDonateToGuild)value, dest); return;
+			case 216: Write((sanguoprotocol.SCQuitGuild)value, dest); return;
+			case 217: Write((sanguoprotocol.CSReqModifyGuildDesc)value, dest); return;
+			case 218: Write((sanguoprotocol.SCModifyGuildDesc)value, dest); return;
+			case 219: Write((sanguoprotocol.SCDismissGuild)value, dest); return;
+			case 220: Write((sanguoprotocol.CSReqPassGuildApplicant)value, dest); return;
+			case 221: Write((sanguoprotocol.SCGetGuildTech)value, dest); return;
+			case 222: Write((sanguoprotocol.CSReqVisitGuildMember)value, dest); return;
+			case 223: Write((sanguoprotocol.SCVisitGuildMember)value, dest); return;
+			case 224: Write((sanguoprotocol.CSReqKickoffGuildMember)value, dest); return;
+			case 225: Write((sanguoprotocol.CSReqViceMasterTitleChange)value, dest); return;
+			case 226: Write((sanguoprotocol.SCViceMasterTitleChange)value, dest); return;
+			case 227: Write((sanguoprotocol.SCGuildActivityInfo)value, dest); return;
+			case 228: Write((sanguoprotocol.SCGainRewardJubaopen)value, dest); return;
+			case 229: Write((sanguoprotocol.SCReqGuildApplicants)value, dest); return;
+			case 230: Write((sanguoprotocol.SCReqGuildNews)value, dest); return;
+			case 231: Write((sanguoprotocol.SCGuildMemberInfo)value, dest); return;
+			case 232: Write((sanguoprotocol.CSReqModifyGuildNotice)value, dest); return;
+			case 233: Write((sanguoprotocol.SCModifyGuildNotice)value, dest); return;
+			case 234: Write((sanguoprotocol.CSReqModifyGuildLabels)value, dest); return;
+			case 235: Write((sanguoprotocol.SCModifyGuildLabels)value, dest); return;
+			case 236: Write((sanguoprotocol.CSReqModifyGuildName)value, dest); return;
+			case 237: Write((sanguoprotocol.SCModifyGuildName)value, dest); return;
+			case 238: Write((sanguoprotocol.CompetitorData)value, dest); return;
+			case 239: Write((sanguoprotocol.CompetitorInfo)value, dest); return;
+			case 240: Write((sanguoprotocol.CompetitorTeamMember)value, dest); return;
+			case 241: Write((sanguoprotocol.CompetitorTeam)value, dest); return;
+			case 242: Write((sanguoprotocol.CompetitorTeamInfo)value, dest); return;
+			case 243: Write((sanguoprotocol.GuildHuangjinRankingNode)value, dest); return;
+			case 244: Write((sanguoprotocol.SCGuildHuangjinRankingInfo)value, dest); return;
+			case 245: Write((sanguoprotocol.AccreditCardRequestNode)value, dest); return;
+			case 246: Write((sanguoprotocol.CSReqAccreditCard)value, dest); return;
+			case 247: Write((sanguoprotocol.AccreditCardNode)value, dest); return;
+			case 248: Write((sanguoprotocol.AccreditMapNode)value, dest); return;
+			case 249: Write((sanguoprotocol.SCAccreditCardInfo)value, dest); return;
+			case 250: Write((sanguoprotocol.CSReqCompleteEvent)value, dest); return;
+			case 251: Write((sanguoprotocol.SCNotifyEventShow)value, dest); return;
+			case 252: Write((sanguoprotocol.CSReqGetCompleteEventRewards)value, dest); return;
+			case 253: Write((sanguoprotocol.SCAccreditEventList)value, dest); return;
+			case 254: Write((sanguoprotocol.AccreditBatchRewardUnit)value, dest); return;
+			case 255: Write((sanguoprotocol.SCAccreditBatchCompleteEvents)value, dest); return;
+			case 256: Write((sanguoprotocol.SCCardTransferInfo)value, dest); return;
+			case 257: Write((sanguoprotocol.SCTransferCardToBlood)value, dest); return;
+			case 258: Write((sanguoprotocol.CardTransferBloodRankingNode)value, dest); return;
+			case 259: Write((sanguoprotocol.SCCardTransferBloodRankingList)value, dest); return;
+			case 260: Write((sanguoprotocol.CardTransferBloodNode)value, dest); return;
+			case 261: Write((sanguoprotocol.SCHammerBeat)value, dest); return;
+			case 262: Write((sanguoprotocol.SCCardTransferBloodFeedList)value, dest); return;
+			case 263: Write((sanguoprotocol.RepeatChallengeResult)value, dest); return;
+			case 264: Write((sanguoprotocol.RepeatChallengeResultList)value, dest); return;
+			case 265: Write((sanguoprotocol.GuildWarBidSimpleNode)value, dest); return;
+			case 266: Write((sanguoprotocol.GuildWarBidFeedNode)value, dest); return;
+			case 267: Write((sanguoprotocol.SCGetAllGuildWarBidInfo)value, dest); return;
+			case 268: Write((sanguoprotocol.CSReqBidForGuildWar)value, dest); return;
+			case 269: Write((sanguoprotocol.SCBidForGuildWar)value, dest); return;
+			case 270: Write((sanguoprotocol.BuildingPlayerNode)value, dest); return;
+			case 271: Write((sanguoprotocol.GuildWarPlayerState)value, dest); return;
+			case 272: Write((sanguoprotocol.GuildWarGuildSimpleInfo)value, dest); return;
+			case 273: Write((sanguoprotocol.GuildWarPairNode)value, dest); return;
+			case 274: Write((sanguoprotocol.BuildingConquereState)value, dest); return;
+			case 275: Write((sanguoprotocol.BuildingStateNode)value, dest); return;
+			case 276: Write((sanguoprotocol.GuildWarGlobalInfo)value, dest); return;
+			case 277: Write((sanguoprotocol.BuildingBattlePairNode)value, dest); return;
+			case 278: Write((sanguoprotocol.GuildWarSingleServerGuilds)value, dest); return;
+			case 279: Write((sanguoprotocol.SCGroupServerGuilds)value, dest); return;
+			case 280: Write((sanguoprotocol.CSReqGlobalGuildInfo)value, dest); return;
+			case 281: Write((sanguoprotocol.SCGlobalGuildInfo)value, dest); return;
+			case 282: Write((sanguoprotocol.GuildWarRoundPairNode)value, dest); return;
+			case 283: Write((sanguoprotocol.GuildWarMasterCmdNode)value, dest); return;
+			case 284: Write((sanguoprotocol.CSReqGuildWarInfo)value, dest); return;
+			case 285: Write((sanguoprotocol.SCGuildWarInfo)value, dest); return;
+			case 286: Write((sanguoprotocol.CSReqGuildWarPairInfo)value, dest); return;
+			case 287: Write((sanguoprotocol.SCGuildWarPairInfo)value, dest); return;
+			case 288: Write((sanguoprotocol.CSReqGuildWarGuildBattleInfo)value, dest); return;
+			case 289: Write((sanguoprotocol.GuildWarBattleRlt)value, dest); return;
+			case 290: Write((sanguoprotocol.SCGuildWarGuildBattleInfo)value, dest); return;
+			case 291: Write((sanguoprotocol.GuildWarGuildScore)value, dest); return;
+			case 292: Write((sanguoprotocol.SCGuildWarGlobalGuildRanking)value, dest); return;
+			case 293: Write((sanguoprotocol.GuildWarPlayerScore)value, dest); return;
+			case 294: Write((sanguoprotocol.SCGuildWarGlobalPlayerRanking)value, dest); return;
+			case 295: Write((sanguoprotocol.CSReqGuildWarAct)value, dest); return;
+			case 296: Write((sanguoprotocol.SCViewBuilding)value, dest); return;
+			case 297: Write((sanguoprotocol.CSReqGuildWarRoundGuildPlayerRanking)value, dest); return;
+			case 298: Write((sanguoprotocol.SCGuildWarRoundGuildPlayerRanking)value, dest); return;
+			case 299: Write((sanguoprotocol.CSReqGuildWarRoundGlobalPlayerRanking)value, dest); return;
+			case 300: Write((sanguoprotocol.SCGuildWarRoundGlobalPlayerRanking)value, dest); return;
+			case 301: Write((sanguoprotocol.GuildWarBattleFeed)value, dest); return;
+			case 302: Write((sanguoprotocol.CSReqGuildWarBattleFeed)value, dest); return;
+			case 303: Write((sanguoprotocol.SCGuildWarBattleFeed)value, dest); return;
+			case 304: Write((sanguoprotocol.SCNotifyPlayerBattle)value, dest); return;
+			case 305: Write((sanguoprotocol.SCNotifyBuildingConquereState)value, dest); return;
+			case 306: Write((sanguoprotocol.SCNotifyBuildingState)value, dest); return;
+			case 307: Write((sanguoprotocol.SCNotifyGuildWarPlayerState)value, dest); return;
+			case 308: Write((sanguoprotocol.SCNotifyGuildWarStage)value, dest); return;
+			case 309: Write((sanguoprotocol.SCNotifyGuildWarBattleRlt)value, dest); return;
+			case 310: Write((sanguoprotocol.CSReqGuildWarMasterCmd)value, dest); return;
+			case 311: Write((sanguoprotocol.SCGuildWarMasterCmd)value, dest); return;
+			case 312: Write((sanguoprotocol.SSReqGuildWarAct)value, dest); return;
+			case 313: Write((sanguoprotocol.SSNotifyBuildingState)value, dest); return;
+			case 314: Write((sanguoprotocol.SSNotifyGuildWarPlayerState)value, dest); return;
+			case 315: Write((sanguoprotocol.SSNotifyGuildWarStage)value, dest); return;
+			case 316: Write((sanguoprotocol.SSNotifyPlayerBattle)value, dest); return;
+			case 317: Write((sanguoprotocol.SSNotifyBuildingConquereState)value, dest); return;
+			case 318: Write((sanguoprotocol.SSNotifyGuildWarBattleRlt)value, dest); return;
+			case 319: Write((sanguoprotocol.GuildWarGuildRanking)value, dest); return;
+			case 320: Write((sanguoprotocol.SSNotifyGuildWarRanking)value, dest); return;
+			case 321: Write((sanguoprotocol.SSNotifyGuildWarBattleFeed)value, dest); return;
+			case 322: Write((sanguoprotocol.SSReqBuyBattleCount)value, dest); return;
+			case 323: Write((sanguoprotocol.SSReqClearTiredLayer)value, dest); return;
+			case 324: Write((sanguoprotocol.GlobalWarRoomInfo)value, dest); return;
+			case 325: Write((sanguoprotocol.GlobalWarRoomMemberInfo)value, dest); return;
+			case 326: Write((sanguoprotocol.GlobalRoomList)value, dest); return;
+			case 327: Write((sanguoprotocol.SCGlobalGetAllPreparingRooms)value, dest); return;
+			case 328: Write((sanguoprotocol.SCGlobalGetAllInviteList)value, dest); return;
+			case 329: Write((sanguoprotocol.GlobalRoomMemberList)value, dest); return;
+			case 330: Write((sanguoprotocol.SCNotifyGlobalRoomInfo)value, dest); return;
+			case 331: Write((sanguoprotocol.CSReqGlobalAddToRoom)value, dest); return;
+			case 332: Write((sanguoprotocol.CSReqGlobalKickOffFromRoom)value, dest); return;
+			case 333: Write((sanguoprotocol.CSReqGlobalInviteToRoom)value, dest); return;
+			case 334: Write((sanguoprotocol.CSReqGlobalAnswerToEnterRoom)value, dest); return;
+			case 335: Write((sanguoprotocol.CSReqGlobalChangeMaster)value, dest); return;
+			case 336: Write((sanguoprotocol.SSReqGlobalGoMatching)value, dest); return;
+			case 337: Write((sanguoprotocol.SSReqGlobalCancelMatching)value, dest); return;
+			case 338: Write((sanguoprotocol.SSGlobalCancelMatching)value, dest); return;
+			case 339: Write((sanguoprotocol.GlobalWarBuildingPlayerNode)value, dest); return;
+			case 340: Write((sanguoprotocol.GlobalWarPlayerState)value, dest); return;
+			case 341: Write((sanguoprotocol.GlobalWarRoomSimpleInfo)value, dest); return;
+			case 342: Write((sanguoprotocol.GlobalWarPairNode)value, dest); return;
+			case 343: Write((sanguoprotocol.GlobalWarBuildingConquereState)value, dest); return;
+			case 344: Write((sanguoprotocol.GlobalWarBuildingStateNode)value, dest); return;
+			case 345: Write((sanguoprotocol.GlobalWarBuildingBattlePairNode)value, dest); return;
+			case 346: Write((sanguoprotocol.GlobalWarMasterCmdNode)value, dest); return;
+			case 347: Write((sanguoprotocol.SCGlobalWarInfo)value, dest); return;
+			case 348: Write((sanguoprotocol.GlobalWarPlayerScore)value, dest); return;
+			case 349: Write((sanguoprotocol.SCGlobalWarPlayerRanking)value, dest); return;
+			case 350: Write((sanguoprotocol.CSReqGlobalWarAct)value, dest); return;
+			case 351: Write((sanguoprotocol.SCGlobalWarViewBuilding)value, dest); return;
+			case 352: Write((sanguoprotocol.GlobalWarBattleFeed)value, dest); return;
+			case 353: Write((sanguoprotocol.CSReqGlobalWarBattleFeed)value, dest); return;
+			case 354: Write((sanguoprotocol.SCGlobalWarBattleFeed)value, dest); return;
+			case 355: Write((sanguoprotocol.SCGlobalWarNotifyPlayerBattle)value, dest); return;
+			case 356: Write((sanguoprotocol.SCGlobalWarNotifyBuildingConquereState)value, dest); return;
+			case 357: Write((sanguoprotocol.SCGlobalWarNotifyBuildingState)value, dest); return;
+			case 358: Write((sanguoprotocol.SCGlobalWarNotifyPlayerState)value, dest); return;
+			case 359: Write((sanguoprotocol.SCGlobalWarNotifyStage)value, dest); return;
+			case 360: Write((sanguoprotocol.SCGlobalWarNotifyBattleRlt)value, dest); return;
+			case 361: Write((sanguoprotocol.CSReqGlobalWarMasterCmd)value, dest); return;
+			case 362: Write((sanguoprotocol.SCGlobalWarMasterCmd)value, dest); return;
+			case 363: Write((sanguoprotocol.SSReqGlobalWarAct)value, dest); return;
+			case 364: Write((sanguoprotocol.SSGlobalWarNotifyBuildingState)value, dest); return;
+			case 365: Write((sanguoprotocol.SSGlobalWarNotifyPlayerState)value, dest); return;
+			case 366: Write((sanguoprotocol.SSGlobalWarNotifyStage)value, dest); return;
+			case 367: Write((sanguoprotocol.SSGlobalWarNotifyPlayerBattle)value, dest); return;
+			case 368: Write((sanguoprotocol.SSGlobalWarNotifyBuildingConquereState)value, dest); return;
+			case 369: Write((sanguoprotocol.GlobalWarPlayerBattleRltNode)value, dest); return;
+			case 370: Write((sanguoprotocol.SSGlobalWarNotifyBattleRlt)value, dest); return;
+			case 371: Write((sanguoprotocol.SSGlobalWarNotifyBattleFeed)value, dest); return;
+			case 372: Write((sanguoprotocol.SSReqGlobalWarBuyBattleCount)value, dest); return;
+			case 373: Write((sanguoprotocol.SSReqGlobalWarCLearTiredLayer)value, dest); return;
+			case 374: Write((sanguoprotocol.SSNotifyGlobalWarEnterAutoState)value, dest); return;
+			case 375: Write((sanguoprotocol.SSNotifyGlobalWarLeaveAutoState)value, dest); return;
+			case 376: Write((sanguoprotocol.SSNotifyGlobalWarKickOff)value, dest); return;
+			case 377: Write((sanguoprotocol.SSGLobalMaster)value, dest); return;
+			case 378: Write((sanguoprotocol.SSReqGlobalWarMasterCmd)value, dest); return;
+			case 379: Write((sanguoprotocol.SSGlobalWarMasterCmd)value, dest); return;
+			case 380: Write((sanguoprotocol.SCGlobalWarNotifyOpenFlag)value, dest); return;
+			case 381: Write((sanguoprotocol.SSGlobalWarNotifyOpenFlag)value, dest); return;
+			case 382: Write((sanguoprotocol.SCGlobalWarCanInvitedFriendList)value, dest); return;
+			case 383: Write((sanguoprotocol.CCSelfBRecord)value, dest); return;
+			case 384: Write((sanguoprotocol.CCSelfBRecordList)value, dest); return;
+			case 385: Write((sanguoprotocol.CCPlayerbackAttacker)value, dest); return;
+			case 386: Write((sanguoprotocol.CCPlaybackItem)value, dest); return;
+			case 387: Write((sanguoprotocol.CCPlayback)value, dest); return;
+			case 388: Write((sanguoprotocol.CCPlayer)value, dest); return;
+			case 389: Write((sanguoprotocol.CCCity)value, dest); return;
+			case 390: Write((sanguoprotocol.CCMoveTeam)value, dest); return;
+			case 391: Write((sanguoprotocol.CCGuildFlag)value, dest); return;
+			case 392: Write((sanguoprotocol.CCDisbandTeam)value, dest); return;
+			case 393: Write((sanguoprotocol.CCFinalRewardInfo)value, dest); return;
+			case 394: Write((sanguoprotocol.CCAutoBuyBingli)value, dest); return;
+			case 395: Write((sanguoprotocol.CCRaoxiInfo)value, dest); return;
+			case 396: Write((sanguoprotocol.CCGroupInfo)value, dest); return;
+			case 397: Write((sanguoprotocol.CCGuildFlags)value, dest); return;
+			case 398: Write((sanguoprotocol.CCBattleCreature)value, dest); return;
+			case 399: Write((sanguoprotocol.CCBattleData)value, dest); return;
+			case 400: Write((sanguoprotocol.SCGetGuildMsg)value, dest); return;
+			case 401: Write((sanguoprotocol.CSReqModifyGuildMsg)value, dest); return;
+			case 402: Write((sanguoprotocol.SCModifyGuildMsg)value, dest); return;
+			case 403: Write((sanguoprotocol.GuildMemberMsgNode)value, dest); return;
+			case 404: Write((sanguoprotocol.SCGetGuildMemberMsg)value, dest); return;
+			case 405: Write((sanguoprotocol.SCGetGuildMsgFlag)value, dest); return;
+			case 406: Write((sanguoprotocol.CSReqGuildVisitBack)value, dest); return;
+			case 407: Write((sanguoprotocol.TrainingBookData)value, dest); return;
+			case 408: Write((sanguoprotocol.TrainingBookInfo)value, dest); return;
+			case 409: Write((sanguoprotocol.TrainingCardData)value, dest); return;
+			case 410: Write((sanguoprotocol.TrainingCardInfo)value, dest); return;
+			case 411: Write((sanguoprotocol.GiftPackageReq)value, dest); return;
+			case 412: Write((sanguoprotocol.GiftPackageRsp)value, dest); return;
+			case 413: Write((sanguoprotocol.GiftPackageBuyCountReset)value, dest); return;
+			case 414: Write((sanguoprotocol.PlayerReturnItem)value, dest); return;
+			case 415: Write((sanguoprotocol.PlayerReturnMsg)value, dest); return;
+			case 416: Write((sanguoprotocol.NewPlayerActiMsg)value, dest); return;
+			case 417: Write((sanguoprotocol.TroopWarrior)value, dest); return;
+			case 418: Write((sanguoprotocol.TroopEquip)value, dest); return;
+			case 419: Write((sanguoprotocol.TroopData)value, dest); return;
+			case 420: Write((sanguoprotocol.CSLoadBattleTroop)value, dest); return;
+			case 421: Write((sanguoprotocol.CSCopyBattleTroop)value, dest); return;
+			case 422: Write((sanguoprotocol.CSSetBattleTroop)value, dest); return;
+			case 423: Write((sanguoprotocol.CSChangeBattleTroopOrder)value, dest); return;
+			case 424: Write((sanguoprotocol.SCLoadBattleTroop)value, dest); return;
+			case 425: Write((sanguoprotocol.SCCopyBattleTroop)value, dest); return;
+			case 426: Write((sanguoprotocol.SCSetBattleTroop)value, dest); return;
+			case 427: Write((sanguoprotocol.SCChangeBattleTroopOrder)value, dest); return;
+			case 428: Write((sanguoprotocol.CSTopteamBuyBetChance)value, dest); return;
+			case 429: Write((sanguoprotocol.SCTopteamBuyBetChance)value, dest); return;
+			case 430: Write((sanguoprotocol.CSTopteamLikeTeam)value, dest); return;
+			case 431: Write((sanguoprotocol.SCTopteamLikeTeam)value, dest); return;
+			case 432: Write((sanguoprotocol.SCDailySignInfo)value, dest); return;
+			case 433: Write((sanguoprotocol.SimpleTroop)value, dest); return;
+			case 434: Write((sanguoprotocol.CSSetSimpleTroop)value, dest); return;
+			case 435: Write((sanguoprotocol.KungfuPlayer)value, dest); return;
+			case 436: Write((sanguoprotocol.KungfuRoom)value, dest); return;
+			case 437: Write((sanguoprotocol.SCKungfuInfo)value, dest); return;
+			case 438: Write((sanguoprotocol.MarketItem)value, dest); return;
+			case 439: Write((sanguoprotocol.SCSMarket)value, dest); return;
+			case 440: Write((sanguoprotocol.SCSMarketInfo)value, dest); return;
+			case 441: Write((sanguoprotocol.Item)value, dest); return;
+			case 442: Write((sanguoprotocol.ItemBag)value, dest); return;
+			case 443: Write((sanguoprotocol.SCItemAssets)value, dest); return;
+			case 444: Write((sanguoprotocol.CashGiftBagItem)value, dest); return;
+			case 445: Write((sanguoprotocol.SCCashGiftBagList)value, dest); return;
+			case 446: Write((sanguoprotocol.SCBattleArrayInfo)value, dest); return;
+			case 447: Write((sanguoprotocol.SCTreasureLottery)value, dest); return;
 		}
 	}
 }

@@ -12,4 +12,87 @@ public sealed partial class sanguoSerializer : TypeModel {
     return Read(default(sanguoprotocol.EPlayerAssetType), reader);
   }
 
+  /// <summary>
+  /// An EPlayerAssetType is the varint of its value.
+  /// </summary>
+  static sanguoprotocol.EPlayerAssetType Read(sanguoprotocol.EPlayerAssetType value, ProtoReader reader) {
+    return (sanguoprotocol.EPlayerAssetType)reader.ReadInt32();
+  }
+
+  /// <summary>
+  /// Writes a CCPlayer: field 1 playerID, 2 strName, 3 zhangong, each left out at zero or null.
+  /// </summary>
+  static void Write(sanguoprotocol.CCPlayer obj, ProtoWriter writer) {
+    if(obj.GetType() != typeof(sanguoprotocol.CCPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CCPlayer), obj.GetType());
+    if(obj.playerID != 0) {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(obj.playerID, writer);
+    }
+    if(obj.strName != null) {
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(obj.strName, writer);
+    }
+    if(obj.zhangong != 0) {
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(obj.zhangong, writer);
+    }
+  }
+
+  static sanguoprotocol.CCPlayer Read(sanguoprotocol.CCPlayer obj, ProtoReader reader) {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0) {
+      if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCPlayer(), reader);
+      switch (num) {
+        case 1: obj.playerID = reader.ReadInt32(); break;
+        case 2: string tmp = reader.ReadString(); if (tmp != null) obj.strName = tmp; break;
+        case 3: obj.zhangong = reader.ReadInt32(); break;
+        default: reader.SkipField(); break;
+      }
+    }
+    if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCPlayer(), reader);
+    return obj;
+  }
+
+  /// <summary>
+  /// Writes a CCBattleData: field 1 bZhangongDouble, left out when false.
+  /// </summary>
+  static void Write(sanguoprotocol.CCBattleData obj, ProtoWriter writer) {
+    if(obj.GetType() != typeof(sanguoprotocol.CCBattleData)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.CCBattleData), obj.GetType());
+    if(obj.bZhangongDouble) {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteBoolean(obj.bZhangongDouble, writer);
+    }
+  }
+
+  static sanguoprotocol.CCBattleData Read(sanguoprotocol.CCBattleData obj, ProtoReader reader) {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0) {
+      if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCBattleData(), reader);
+      if (num == 1) obj.bZhangongDouble = reader.ReadBoolean();
+      else reader.SkipField();
+    }
+    if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCBattleData(), reader);
+    return obj;
+  }
+
+  /// <summary>
+  /// Reads a message none of whose fields this code uses: each field is skipped, and the object is
+  /// created and noted as the other Reads do.
+  /// </summary>
+  static T Read<T>(T obj, ProtoReader reader) where T : class, new() {
+    while (reader.ReadFieldHeader() > 0) {
+      if ((object)obj == null) ProtoReader.NoteObject(obj = new T(), reader);
+      reader.SkipField();
+    }
+    if ((object)obj == null) ProtoReader.NoteObject(obj = new T(), reader);
+    return obj;
+  }
+
+  /// <summary>
+  /// Writes a message none of whose fields this code uses: nothing, once the exact type is checked.
+  /// </summary>
+  static void Write<T>(T obj, ProtoWriter writer) where T : class {
+    if(obj.GetType() != typeof(T)) TypeModel.ThrowUnexpectedSubtype(typeof(T), obj.GetType());
+  }
+
 } // END class

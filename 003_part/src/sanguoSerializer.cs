@@ -16,6 +16,74 @@ public sealed partial class sanguoSerializer : TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0) { if (num!=1){ if (num==2){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); obj.iToPlayerID = reader.ReadUInt32(); } else { if (num==3){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); obj.iFromPlayerID = reader.ReadUInt32(); } else { if (num==4){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); obj.ulSendTime = reader.ReadUInt64(); } else { if (num==5){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); obj.iFormIndex = reader.ReadInt32(); } else { if (num==6){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); obj.iExtraInfo = reader.ReadInt32(); } else { if (num==7){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); obj.iReadFlag = reader.ReadInt32(); } else { if (num==8){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); obj.iGainFlag = reader.ReadInt32(); } else { if (num==9){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); byte[] tmp = ProtoReader.AppendBytes(obj.sContent, reader); if (tmp != null) obj.sContent = tmp; } else {if (num==10){ if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); sanguoprotocol.MailForm tmp = obj.mailForm; ProtoBuf.SubItemToken subToken = ProtoReader.StartSubItem(reader); tmp = Read(tmp, reader); ProtoReader.EndSubItem(subToken, reader); if (tmp != null) obj.mailForm = tmp; } else {  if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); reader.SkipField(); }}}}}}}}}} else { if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); obj.iMailID = reader.ReadUInt32(); } }  if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.OneMailAsset(), reader); return obj;
     }
+    static void Write(sanguoprotocol.OneMailAsset obj, ProtoWriter writer)
+    {
+        // The writer requires the exact OneMailAsset type.
+        if(obj.GetType() != typeof(sanguoprotocol.OneMailAsset)) TypeModel.ThrowUnexpectedSubtype(typeof(sanguoprotocol.OneMailAsset), obj.GetType());
+        
+        uint tmp1 = obj.iMailID;
+        // write obj.iMailID
+        if(!tmp1.Equals((uint)0)) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp1, writer);
+        }
+        uint tmp2 = obj.iToPlayerID;
+        // write obj.iToPlayerID
+        if(!tmp2.Equals((uint)0)) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp2, writer);
+        }
+        uint tmp3 = obj.iFromPlayerID;
+        // write obj.iFromPlayerID
+        if(!tmp3.Equals((uint)0)) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp3, writer);
+        }
+        ulong tmp4 = obj.ulSendTime;
+        // write obj.ulSendTime
+        if(!tmp4.Equals((ulong)0)) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteUInt64(tmp4, writer);
+        }
+        int tmp5 = obj.iFormIndex;
+        // write obj.iFormIndex
+        if(!tmp5.Equals((int)0)) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+        }
+        int tmp6 = obj.iExtraInfo;
+        // write obj.iExtraInfo
+        if(!tmp6.Equals((int)0)) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
+        }
+        int tmp7 = obj.iReadFlag;
+        // write obj.iReadFlag
+        if(!tmp7.Equals((int)0)) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
+        }
+        int tmp8 = obj.iGainFlag;
+        // write obj.iGainFlag
+        if(!tmp8.Equals((int)0)) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
+        }
+        byte[] tmp9 = obj.sContent;
+        // write obj.sContent
+        if(tmp9 != null) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp9, writer);
+        }
+        sanguoprotocol.MailForm tmp10 = obj.mailForm;
+        // write obj.mailForm
+        if(tmp10 != null) { 
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp10, writer);
+            Write(tmp10, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+    }
     static void Write(sanguoprotocol.MailAssets obj, ProtoWriter writer)
     {
         // Exact type match is required, because this writer knows only MailAssets' own fields; a
