@@ -72,8 +72,8 @@ public class UICupCountryBattleFinish : MonoBehaviour
     }
     private void OnClickClose(GameObject go)
     {
-        // Closing works only after the sequence ends or with no player info. Resetting the flag
-        // stops Update from sending the query again every frame.
+        // Closing works only after the sequence ends, or with no player info or cup configuration.
+        // Resetting the flag stops Update from sending the query again every frame.
         if (showAllFlag)
         {
             Singleton<SYSCupCountrySystem>.Instance().m_kReEnter = true;
@@ -102,6 +102,7 @@ public class UICupCountryBattleFinish : MonoBehaviour
         CSVCupCountryConf.Item cupItem = CSVCupCountryConf.Instance().GetItem(1);
         if (cupItem == null)
         {
+            showAllFlag = true;
             return;
         }
         LogicDllInterface.CC_GetTroopBattleResult(m_myInfo.playerID, ref m_killEnemyNum, ref m_breakChengFangNum, ref m_getZhangongNum, cupItem.nDmgThreshold, (float)cupItem.fDmgReduceRate);
