@@ -1,3 +1,4 @@
+using System.Globalization;
 using Xunit;
 
 public class TableTests
@@ -70,7 +71,28 @@ public class TableTests
 	}
 
 	[Fact]
-	public void LongRowIsLoggedAndStillLoadedButShortRowEndsTheLoad()
+	public void DecimalCellsReadADotWhateverTheCulture()
+	{
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try
+		{
+			TableAssets.Load<CSVCard>(true, TableAssets.Row(CardColumns, 0, 1, 31, "0.5"));
+			TableAssets.Load<CSVSkill>(true, TableAssets.Row(SkillColumns, 0, 1, 2, "1.5"));
+			TableAssets.Load<CSVCupCountryConf>(true, "1,100,0.5");
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
+
+		Assert.Equal(0.5, CSVCard.Instance().GetItem(1).fCoopBonus1);
+		Assert.Equal(1.5f, CSVSkill.Instance().GetItem(1).fNeedMoral);
+		Assert.Equal(0.5, CSVCupCountryConf.Instance().GetItem(1).fDmgReduceRate);
+	}
+
+	[Fact]
+	public void LongRowIsLoggedAndStillLoadedAndShortRowIsSkipped()
 	{
 		string log = TableAssets.Load<CSVSkill>(true,
 			TableAssets.Row(SkillColumns, 0, 1),
@@ -79,11 +101,11 @@ public class TableTests
 			TableAssets.Row(SkillColumns, 0, 4));
 
 		Assert.Contains("ColumnNum is not equal in line 5 of CSVSkill: 50 != 49", log);
-		Assert.Contains("Column is less than 49 in Line 6 CSVSkill", log);
-		Assert.Contains("CSVSkill load failed", log);
+		Assert.Contains("ColumnNum is not equal in line 6 of CSVSkill: 48 != 49", log);
+		Assert.DoesNotContain("CSVSkill load failed", log);
 		Assert.NotNull(CSVSkill.Instance().GetItem(2));
 		Assert.Null(CSVSkill.Instance().GetItem(3));
-		Assert.Null(CSVSkill.Instance().GetItem(4));
+		Assert.NotNull(CSVSkill.Instance().GetItem(4));
 	}
 
 	[Fact]
@@ -101,7 +123,7 @@ public class TableTests
 	}
 
 	[Fact]
-	public void RepeatedIdKeepsTheFirstRowAndEndsTheLoad()
+	public void RepeatedIdKeepsTheFirstRowAndLoadsTheRest()
 	{
 		string log = TableAssets.Load<CSVCard>(true,
 			TableAssets.Row(CardColumns, 0, 1, 1, "first"),
@@ -110,7 +132,7 @@ public class TableTests
 
 		Assert.Contains("The id 1 is duplicated in CSVCard, line 5", log);
 		Assert.Equal("first", CSVCard.Instance().GetItem(1).strName);
-		Assert.Null(CSVCard.Instance().GetItem(2));
+		Assert.NotNull(CSVCard.Instance().GetItem(2));
 	}
 
 	[Fact]

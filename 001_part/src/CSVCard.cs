@@ -156,6 +156,12 @@ public class CSVCard
 					UnityEngine.Debug.LogError( string.Format( 
 					"ColumnNum is not equal in line {0} of CSVCard: {1} != {2}", 
 					nBlankLine, aParserTemp.Length, nColumnNum ) );
+					if( aParserTemp.Length < nColumnNum )
+					{
+						line = kStreamReader.ReadLine();
+						++nBlankLine;
+						continue;
+					}
 				}
 
 				Item kItem = new Item();
@@ -354,7 +360,7 @@ public class CSVCard
 				{
 					UnityEngine.Debug.LogError( "Column is less than 32 in Line " + nBlankLine + " CSVCard" );
 				}
-				kItem.fCoopBonus1 = Double.Parse( aParserTemp[ 31 ] );
+				kItem.fCoopBonus1 = Double.Parse( aParserTemp[ 31 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 32 >= aParserTemp.Length )
 				{
@@ -372,7 +378,7 @@ public class CSVCard
 				{
 					UnityEngine.Debug.LogError( "Column is less than 35 in Line " + nBlankLine + " CSVCard" );
 				}
-				kItem.fCoopBonus2 = Double.Parse( aParserTemp[ 34 ] );
+				kItem.fCoopBonus2 = Double.Parse( aParserTemp[ 34 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 35 >= aParserTemp.Length )
 				{
@@ -390,7 +396,7 @@ public class CSVCard
 				{
 					UnityEngine.Debug.LogError( "Column is less than 38 in Line " + nBlankLine + " CSVCard" );
 				}
-				kItem.fCoopBonus3 = Double.Parse( aParserTemp[ 37 ] );
+				kItem.fCoopBonus3 = Double.Parse( aParserTemp[ 37 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 38 >= aParserTemp.Length )
 				{
@@ -408,7 +414,7 @@ public class CSVCard
 				{
 					UnityEngine.Debug.LogError( "Column is less than 41 in Line " + nBlankLine + " CSVCard" );
 				}
-				kItem.fCoopBonus4 = Double.Parse( aParserTemp[ 40 ] );
+				kItem.fCoopBonus4 = Double.Parse( aParserTemp[ 40 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 41 >= aParserTemp.Length )
 				{
@@ -426,7 +432,7 @@ public class CSVCard
 				{
 					UnityEngine.Debug.LogError( "Column is less than 44 in Line " + nBlankLine + " CSVCard" );
 				}
-				kItem.fCoopBonus5 = Double.Parse( aParserTemp[ 43 ] );
+				kItem.fCoopBonus5 = Double.Parse( aParserTemp[ 43 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 44 >= aParserTemp.Length )
 				{
@@ -444,7 +450,7 @@ public class CSVCard
 				{
 					UnityEngine.Debug.LogError( "Column is less than 47 in Line " + nBlankLine + " CSVCard" );
 				}
-				kItem.fCoopBonus6 = Double.Parse( aParserTemp[ 46 ] );
+				kItem.fCoopBonus6 = Double.Parse( aParserTemp[ 46 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 47 >= aParserTemp.Length )
 				{
@@ -518,7 +524,10 @@ public class CSVCard
 						"The id {0} is duplicated in CSVCard, line {1}", 
 						kItem.id, nBlankLine ) );
 				}
-				m_kItems.Add( kItem.id, kItem );
+				else
+				{
+					m_kItems.Add( kItem.id, kItem );
+				}
 
 				line = kStreamReader.ReadLine();
 				++nBlankLine;

@@ -100,6 +100,12 @@ public class CSVCupCountryConf
 					UnityEngine.Debug.LogError( string.Format( 
 					"ColumnNum is not equal in line {0} of CSVCupCountryConf: {1} != {2}", 
 					nBlankLine, aParserTemp.Length, nColumnNum ) );
+					if( aParserTemp.Length < nColumnNum )
+					{
+						line = kStreamReader.ReadLine();
+						++nBlankLine;
+						continue;
+					}
 				}
 
 				Item kItem = new Item();
@@ -120,7 +126,7 @@ public class CSVCupCountryConf
 				{
 					UnityEngine.Debug.LogError( "Column is less than 3 in Line " + nBlankLine + " CSVCupCountryConf" );
 				}
-				kItem.fDmgReduceRate = Double.Parse( aParserTemp[ 2 ] );
+				kItem.fDmgReduceRate = Double.Parse( aParserTemp[ 2 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( m_kItems.ContainsKey( kItem.id ) )
 				{
@@ -128,7 +134,10 @@ public class CSVCupCountryConf
 						"The id {0} is duplicated in CSVCupCountryConf, line {1}", 
 						kItem.id, nBlankLine ) );
 				}
-				m_kItems.Add( kItem.id, kItem );
+				else
+				{
+					m_kItems.Add( kItem.id, kItem );
+				}
 
 				line = kStreamReader.ReadLine();
 				++nBlankLine;

@@ -100,6 +100,12 @@ public class CSVCupCountryJunjie
 					UnityEngine.Debug.LogError( string.Format( 
 					"ColumnNum is not equal in line {0} of CSVCupCountryJunjie: {1} != {2}", 
 					nBlankLine, aParserTemp.Length, nColumnNum ) );
+					if( aParserTemp.Length < nColumnNum )
+					{
+						line = kStreamReader.ReadLine();
+						++nBlankLine;
+						continue;
+					}
 				}
 
 				Item kItem = new Item();
@@ -128,7 +134,10 @@ public class CSVCupCountryJunjie
 						"The id {0} is duplicated in CSVCupCountryJunjie, line {1}", 
 						kItem.id, nBlankLine ) );
 				}
-				m_kItems.Add( kItem.id, kItem );
+				else
+				{
+					m_kItems.Add( kItem.id, kItem );
+				}
 
 				line = kStreamReader.ReadLine();
 				++nBlankLine;

@@ -83,8 +83,8 @@ public class CSVSkill{
 	//------------------------------------------------------------
 	private static CSVSkill ms_kInstance;
 	/// <summary>
-	/// Keys are skill ids from column 0. Each id appears at most once, because Add throws on a
-	/// repeat.
+	/// Keys are skill ids from column 0. Each id appears at most once: a repeat is logged and its
+	/// row skipped.
 	/// </summary>
 	public Dictionary<int,Item> m_kItems = new Dictionary<int,Item>();
 	//------------------------------------------------------------
@@ -186,8 +186,8 @@ public class CSVSkill{
 			strLineBuffer = kReader.ReadLine();
 			// get total column
 			string[] arrString = CSVReader.SplitCsvLine(strLineBuffer);
-			// Every data row is compared against this count. A mismatch is only logged, and the
-			// row is still parsed.
+			// Every data row is compared against this count. A mismatch is logged; a shorter row is
+			// skipped, a longer one still parsed.
 			int nColumnNum = arrString.Length;
 			// read data line
 			strLineBuffer = kReader.ReadLine();
@@ -198,11 +198,17 @@ public class CSVSkill{
 			{
 				// get one column
 				arrString = CSVReader.SplitCsvLine(strLineBuffer);
-				// A row with a different width is only logged here, so a short row still reaches
-				// the indexed reads below.
+				// A row with a different width is logged here. A short row is skipped, so it never
+				// reaches the indexed reads below.
 				if ( arrString.Length != nColumnNum)
 				{
 					Debug.LogError(string.Format("ColumnNum is not equal in line {0} of CSVSkill: {1} != {2}", nLinePos, arrString.Length, nColumnNum) );
+					if ( arrString.Length < nColumnNum)
+					{
+						strLineBuffer = kReader.ReadLine();
+						++nLinePos;
+						continue;
+					}
 				}
 				Item kItem = new Item();
 				// id
@@ -211,8 +217,8 @@ public class CSVSkill{
 					Debug.LogError(string.Format( "Column is less than 1 in Line {0} CSVSkill", nLinePos ));
 				}
 				// Convert.ToInt32 and float.Parse throw on an empty or non-numeric cell. That also
-				// ends the whole load at this row. float.Parse follows the current culture's
-				// decimal separator.
+				// ends the whole load at this row. float.Parse reads a dot as the decimal separator
+				// whatever the current culture.
 				kItem.id = Convert.ToInt32(arrString[0]);
 				if( 1 >= arrString.Length )
 				{
@@ -224,7 +230,7 @@ public class CSVSkill{
 				{
 					Debug.LogError(string.Format( "Column is less than 3 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fNeedMoral = float.Parse(arrString[2]);
+				kItem.fNeedMoral = float.Parse(arrString[2], System.Globalization.CultureInfo.InvariantCulture);
 				if( 3 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 4 in Line {0} CSVSkill", nLinePos ));
@@ -307,32 +313,32 @@ public class CSVSkill{
 				{
 					Debug.LogError(string.Format( "Column is less than 17 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fMainSpeed = float.Parse(arrString[16]);
+				kItem.fMainSpeed = float.Parse(arrString[16], System.Globalization.CultureInfo.InvariantCulture);
 				if( 17 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 18 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fMainBaseCureValue = float.Parse(arrString[17]);
+				kItem.fMainBaseCureValue = float.Parse(arrString[17], System.Globalization.CultureInfo.InvariantCulture);
 				if( 18 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 19 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fMainBaseDamageValue1 = float.Parse(arrString[18]);
+				kItem.fMainBaseDamageValue1 = float.Parse(arrString[18], System.Globalization.CultureInfo.InvariantCulture);
 				if( 19 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 20 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fMainBaseDamageValue2 = float.Parse(arrString[19]);
+				kItem.fMainBaseDamageValue2 = float.Parse(arrString[19], System.Globalization.CultureInfo.InvariantCulture);
 				if( 20 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 21 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fMainForceEffect = float.Parse(arrString[20]);
+				kItem.fMainForceEffect = float.Parse(arrString[20], System.Globalization.CultureInfo.InvariantCulture);
 				if( 21 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 22 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fMainIntelligenceEffect = float.Parse(arrString[21]);
+				kItem.fMainIntelligenceEffect = float.Parse(arrString[21], System.Globalization.CultureInfo.InvariantCulture);
 				if( 22 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 23 in Line {0} CSVSkill", nLinePos ));
@@ -426,32 +432,32 @@ public class CSVSkill{
 				{
 					Debug.LogError(string.Format( "Column is less than 39 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fSubSpeed = float.Parse(arrString[38]);
+				kItem.fSubSpeed = float.Parse(arrString[38], System.Globalization.CultureInfo.InvariantCulture);
 				if( 39 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 40 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fSubBaseCureValue = float.Parse(arrString[39]);
+				kItem.fSubBaseCureValue = float.Parse(arrString[39], System.Globalization.CultureInfo.InvariantCulture);
 				if( 40 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 41 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fSubBaseDamageValue1 = float.Parse(arrString[40]);
+				kItem.fSubBaseDamageValue1 = float.Parse(arrString[40], System.Globalization.CultureInfo.InvariantCulture);
 				if( 41 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 42 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fSubBaseDamageValue2 = float.Parse(arrString[41]);
+				kItem.fSubBaseDamageValue2 = float.Parse(arrString[41], System.Globalization.CultureInfo.InvariantCulture);
 				if( 42 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 43 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fSubForceEffect = float.Parse(arrString[42]);
+				kItem.fSubForceEffect = float.Parse(arrString[42], System.Globalization.CultureInfo.InvariantCulture);
 				if( 43 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 44 in Line {0} CSVSkill", nLinePos ));
 				}
-				kItem.fSubIntelligenceEffect = float.Parse(arrString[43]);
+				kItem.fSubIntelligenceEffect = float.Parse(arrString[43], System.Globalization.CultureInfo.InvariantCulture);
 				if( 44 >= arrString.Length )
 				{
 					Debug.LogError(string.Format( "Column is less than 45 in Line {0} CSVSkill", nLinePos ));
@@ -477,13 +483,16 @@ public class CSVSkill{
 					Debug.LogError(string.Format( "Column is less than 49 in Line {0} CSVSkill", nLinePos ));
 				}
 				kItem.strDesc = arrString[48].Trim();
-				// A duplicate id is logged first. Dictionary.Add then throws ArgumentException, so
-				// the first row with that id is kept and loading stops here.
+				// A duplicate id is logged and its row skipped, so the first row with that id is kept
+				// and loading goes on.
 				if( m_kItems.ContainsKey( kItem.id ) )
 				{
 					Debug.LogError( string.Format( "The id {0} is duplicated in CSVSkill, line {1}", kItem.id, nLinePos) );
 				}
-				m_kItems.Add(kItem.id, kItem);
+				else
+				{
+					m_kItems.Add(kItem.id, kItem);
+				}
 				// This is read before nLinePos is advanced, so error messages report the line of
 				// the row being parsed.
 				strLineBuffer = kReader.ReadLine();
