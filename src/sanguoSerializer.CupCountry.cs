@@ -3,23 +3,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class sanguoSerializer : TypeModel {
   /// <summary>
-  /// Boxed-object entry point; unboxes an existing enum value, else starts from the enum default.
-  /// </summary>
-  internal static object _179(object value, ProtoReader reader) {
-    if(value!=null)
-        return Read((sanguoprotocol.EPlayerAssetType)value, reader);
-    // Null value means no existing instance, so the enum's default is read into.
-    return Read(default(sanguoprotocol.EPlayerAssetType), reader);
-  }
-
-  /// <summary>
-  /// An EPlayerAssetType is the varint of its value.
-  /// </summary>
-  static sanguoprotocol.EPlayerAssetType Read(sanguoprotocol.EPlayerAssetType value, ProtoReader reader) {
-    return (sanguoprotocol.EPlayerAssetType)reader.ReadInt32();
-  }
-
-  /// <summary>
   /// Writes a CCPlayer: field 1 playerID, 2 strName, 3 zhangong, each left out at zero or null.
   /// </summary>
   static void Write(sanguoprotocol.CCPlayer obj, ProtoWriter writer) {
@@ -73,26 +56,6 @@ public sealed partial class sanguoSerializer : TypeModel {
     }
     if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCBattleData(), reader);
     return obj;
-  }
-
-  /// <summary>
-  /// Reads a message none of whose fields this code uses: each field is skipped, and the object is
-  /// created and noted as the other Reads do.
-  /// </summary>
-  static T Read<T>(T obj, ProtoReader reader) where T : class, new() {
-    while (reader.ReadFieldHeader() > 0) {
-      if ((object)obj == null) ProtoReader.NoteObject(obj = new T(), reader);
-      reader.SkipField();
-    }
-    if ((object)obj == null) ProtoReader.NoteObject(obj = new T(), reader);
-    return obj;
-  }
-
-  /// <summary>
-  /// Writes a message none of whose fields this code uses: nothing, once the exact type is checked.
-  /// </summary>
-  static void Write<T>(T obj, ProtoWriter writer) where T : class {
-    if(obj.GetType() != typeof(T)) TypeModel.ThrowUnexpectedSubtype(typeof(T), obj.GetType());
   }
 
 } // END class
