@@ -147,7 +147,7 @@ public class CSVCard
 			int nColumnNum = aParserTemp.Length;
 
 			line = kStreamReader.ReadLine();
-			int nBlankLine = 4;
+			int nLinePos = 4;
 			while( null != line )
 			{
 				aParserTemp = CSVReader.SplitCsvLine( line );
@@ -155,11 +155,11 @@ public class CSVCard
 				{
 					UnityEngine.Debug.LogError( string.Format( 
 					"ColumnNum is not equal in line {0} of CSVCard: {1} != {2}", 
-					nBlankLine, aParserTemp.Length, nColumnNum ) );
+					nLinePos, aParserTemp.Length, nColumnNum ) );
 					if( aParserTemp.Length < nColumnNum )
 					{
 						line = kStreamReader.ReadLine();
-						++nBlankLine;
+						++nLinePos;
 						continue;
 					}
 				}
@@ -168,353 +168,353 @@ public class CSVCard
 
 				if( 0 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 1 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 1 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.id = Convert.ToInt32( aParserTemp[ 0 ] );
 
 				if( 1 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 2 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 2 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strName = (aParserTemp[ 1 ]).Trim();
 
 				if( 2 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 3 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 3 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nIndex = Convert.ToInt32( aParserTemp[ 2 ] );
 
 				if( 3 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 4 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 4 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nUncommon = Convert.ToInt32( aParserTemp[ 3 ] );
 
 				if( 4 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 5 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 5 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nRare = Convert.ToInt32( aParserTemp[ 4 ] );
 
 				if( 5 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 6 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 6 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nCountry = Convert.ToInt32( aParserTemp[ 5 ] );
 
 				if( 6 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 7 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 7 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nQuality = Convert.ToInt32( aParserTemp[ 6 ] );
 
 				if( 7 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 8 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 8 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nDecIndex = Convert.ToInt32( aParserTemp[ 7 ] );
 
 				if( 8 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 9 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 9 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nMiliType = Convert.ToInt32( aParserTemp[ 8 ] );
 
 				if( 9 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 10 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 10 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nStyle = Convert.ToInt32( aParserTemp[ 9 ] );
 
 				if( 10 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 11 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 11 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nType = Convert.ToInt32( aParserTemp[ 10 ] );
 
 				if( 11 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 12 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 12 in Line " + nLinePos + " CSVCard" );
 				}
 				string[] aParserTemp12 = (aParserTemp[ 11 ]).Trim().Split('|');
-				for( int _12 = 0; _12 <= Max_arrWeaponTypeIndex && _12 < aParserTemp12.Length; ++_12 )
+				for( int i = 0; i <= Max_arrWeaponTypeIndex && i < aParserTemp12.Length; ++i )
 				{
-					kItem.arrWeaponType[ _12 ] = Convert.ToInt32( aParserTemp12[ _12 ] );
+					kItem.arrWeaponType[ i ] = Convert.ToInt32( aParserTemp12[ i ] );
 				}
 
 				if( 12 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 13 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 13 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nGender = Convert.ToInt32( aParserTemp[ 12 ] );
 
 				if( 13 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 14 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 14 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nSkill = Convert.ToInt32( aParserTemp[ 13 ] );
 
 				if( 14 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 15 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 15 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nNormalSkill = Convert.ToInt32( aParserTemp[ 14 ] );
 
 				if( 15 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 16 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 16 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nRealSkill = Convert.ToInt32( aParserTemp[ 15 ] );
 
 				if( 16 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 17 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 17 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nGhostSkill = Convert.ToInt32( aParserTemp[ 16 ] );
 
 				if( 17 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 18 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 18 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nGodSkill = Convert.ToInt32( aParserTemp[ 17 ] );
 
 				if( 18 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 19 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 19 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nPassiveSkill1 = Convert.ToInt32( aParserTemp[ 18 ] );
 
 				if( 19 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 20 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 20 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nPassiveSkill2 = Convert.ToInt32( aParserTemp[ 19 ] );
 
 				if( 20 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 21 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 21 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nPassiveSkill3 = Convert.ToInt32( aParserTemp[ 20 ] );
 
 				if( 21 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 22 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 22 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nFriendNormalSkill = Convert.ToInt32( aParserTemp[ 21 ] );
 
 				if( 22 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 23 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 23 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nFriendRealSkill = Convert.ToInt32( aParserTemp[ 22 ] );
 
 				if( 23 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 24 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 24 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nFriendGhostSkill = Convert.ToInt32( aParserTemp[ 23 ] );
 
 				if( 24 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 25 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 25 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nFriendGodSkill = Convert.ToInt32( aParserTemp[ 24 ] );
 
 				if( 25 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 26 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 26 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fForce = Convert.ToInt32( aParserTemp[ 25 ] );
 
 				if( 26 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 27 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 27 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fIntelligence = Convert.ToInt32( aParserTemp[ 26 ] );
 
 				if( 27 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 28 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 28 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fTroops = Convert.ToInt32( aParserTemp[ 27 ] );
 
 				if( 28 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 29 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 29 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nTroopID = Convert.ToInt32( aParserTemp[ 28 ] );
 
 				if( 29 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 30 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 30 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strCoopName1 = (aParserTemp[ 29 ]).Trim();
 
 				if( 30 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 31 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 31 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nCoopID1 = Convert.ToInt32( aParserTemp[ 30 ] );
 
 				if( 31 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 32 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 32 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fCoopBonus1 = Double.Parse( aParserTemp[ 31 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 32 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 33 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 33 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strCoopName2 = (aParserTemp[ 32 ]).Trim();
 
 				if( 33 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 34 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 34 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nCoopID2 = Convert.ToInt32( aParserTemp[ 33 ] );
 
 				if( 34 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 35 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 35 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fCoopBonus2 = Double.Parse( aParserTemp[ 34 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 35 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 36 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 36 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strCoopName3 = (aParserTemp[ 35 ]).Trim();
 
 				if( 36 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 37 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 37 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nCoopID3 = Convert.ToInt32( aParserTemp[ 36 ] );
 
 				if( 37 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 38 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 38 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fCoopBonus3 = Double.Parse( aParserTemp[ 37 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 38 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 39 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 39 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strCoopName4 = (aParserTemp[ 38 ]).Trim();
 
 				if( 39 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 40 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 40 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nCoopID4 = Convert.ToInt32( aParserTemp[ 39 ] );
 
 				if( 40 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 41 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 41 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fCoopBonus4 = Double.Parse( aParserTemp[ 40 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 41 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 42 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 42 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strCoopName5 = (aParserTemp[ 41 ]).Trim();
 
 				if( 42 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 43 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 43 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nCoopID5 = Convert.ToInt32( aParserTemp[ 42 ] );
 
 				if( 43 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 44 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 44 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fCoopBonus5 = Double.Parse( aParserTemp[ 43 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 44 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 45 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 45 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strCoopName6 = (aParserTemp[ 44 ]).Trim();
 
 				if( 45 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 46 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 46 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nCoopID6 = Convert.ToInt32( aParserTemp[ 45 ] );
 
 				if( 46 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 47 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 47 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.fCoopBonus6 = Double.Parse( aParserTemp[ 46 ], System.Globalization.CultureInfo.InvariantCulture );
 
 				if( 47 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 48 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 48 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nParentID = Convert.ToInt32( aParserTemp[ 47 ] );
 
 				if( 48 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 49 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 49 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nMaterialID = Convert.ToInt32( aParserTemp[ 48 ] );
 
 				if( 49 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 50 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 50 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nParentLimStage = Convert.ToInt32( aParserTemp[ 49 ] );
 
 				if( 50 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 51 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 51 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nParentLimLevel = Convert.ToInt32( aParserTemp[ 50 ] );
 
 				if( 51 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 52 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 52 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strAtlas = (aParserTemp[ 51 ]).Trim();
 
 				if( 52 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 53 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 53 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strSprite = (aParserTemp[ 52 ]).Trim();
 
 				if( 53 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 54 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 54 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strCard = (aParserTemp[ 53 ]).Trim();
 
 				if( 54 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 55 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 55 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.nEffect = Convert.ToInt32( aParserTemp[ 54 ] );
 
 				if( 55 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 56 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 56 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strSkillVoice = (aParserTemp[ 55 ]).Trim();
 
 				if( 56 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 57 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 57 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strDeathVoice = (aParserTemp[ 56 ]).Trim();
 
 				if( 57 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 58 in Line " + nBlankLine + " CSVCard" );
+					UnityEngine.Debug.LogError( "Column is less than 58 in Line " + nLinePos + " CSVCard" );
 				}
 				kItem.strDesc = (aParserTemp[ 57 ]).Trim();
 
@@ -522,7 +522,7 @@ public class CSVCard
 				{
 					UnityEngine.Debug.LogError( string.Format( 
 						"The id {0} is duplicated in CSVCard, line {1}", 
-						kItem.id, nBlankLine ) );
+						kItem.id, nLinePos ) );
 				}
 				else
 				{
@@ -530,7 +530,7 @@ public class CSVCard
 				}
 
 				line = kStreamReader.ReadLine();
-				++nBlankLine;
+				++nLinePos;
 			}
 			kStreamReader.Close();
 			kStreamReader.Dispose();

@@ -91,7 +91,7 @@ public class CSVCupCountryConf
 			int nColumnNum = aParserTemp.Length;
 
 			line = kStreamReader.ReadLine();
-			int nBlankLine = 4;
+			int nLinePos = 4;
 			while( null != line )
 			{
 				aParserTemp = CSVReader.SplitCsvLine( line );
@@ -99,11 +99,11 @@ public class CSVCupCountryConf
 				{
 					UnityEngine.Debug.LogError( string.Format( 
 					"ColumnNum is not equal in line {0} of CSVCupCountryConf: {1} != {2}", 
-					nBlankLine, aParserTemp.Length, nColumnNum ) );
+					nLinePos, aParserTemp.Length, nColumnNum ) );
 					if( aParserTemp.Length < nColumnNum )
 					{
 						line = kStreamReader.ReadLine();
-						++nBlankLine;
+						++nLinePos;
 						continue;
 					}
 				}
@@ -112,19 +112,19 @@ public class CSVCupCountryConf
 
 				if( 0 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 1 in Line " + nBlankLine + " CSVCupCountryConf" );
+					UnityEngine.Debug.LogError( "Column is less than 1 in Line " + nLinePos + " CSVCupCountryConf" );
 				}
 				kItem.id = Convert.ToInt32( aParserTemp[ 0 ] );
 
 				if( 1 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 2 in Line " + nBlankLine + " CSVCupCountryConf" );
+					UnityEngine.Debug.LogError( "Column is less than 2 in Line " + nLinePos + " CSVCupCountryConf" );
 				}
 				kItem.nDmgThreshold = Convert.ToInt32( aParserTemp[ 1 ] );
 
 				if( 2 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 3 in Line " + nBlankLine + " CSVCupCountryConf" );
+					UnityEngine.Debug.LogError( "Column is less than 3 in Line " + nLinePos + " CSVCupCountryConf" );
 				}
 				kItem.fDmgReduceRate = Double.Parse( aParserTemp[ 2 ], System.Globalization.CultureInfo.InvariantCulture );
 
@@ -132,7 +132,7 @@ public class CSVCupCountryConf
 				{
 					UnityEngine.Debug.LogError( string.Format( 
 						"The id {0} is duplicated in CSVCupCountryConf, line {1}", 
-						kItem.id, nBlankLine ) );
+						kItem.id, nLinePos ) );
 				}
 				else
 				{
@@ -140,7 +140,7 @@ public class CSVCupCountryConf
 				}
 
 				line = kStreamReader.ReadLine();
-				++nBlankLine;
+				++nLinePos;
 			}
 			kStreamReader.Close();
 			kStreamReader.Dispose();

@@ -91,7 +91,7 @@ public class CSVCupCountryJunjie
 			int nColumnNum = aParserTemp.Length;
 
 			line = kStreamReader.ReadLine();
-			int nBlankLine = 4;
+			int nLinePos = 4;
 			while( null != line )
 			{
 				aParserTemp = CSVReader.SplitCsvLine( line );
@@ -99,11 +99,11 @@ public class CSVCupCountryJunjie
 				{
 					UnityEngine.Debug.LogError( string.Format( 
 					"ColumnNum is not equal in line {0} of CSVCupCountryJunjie: {1} != {2}", 
-					nBlankLine, aParserTemp.Length, nColumnNum ) );
+					nLinePos, aParserTemp.Length, nColumnNum ) );
 					if( aParserTemp.Length < nColumnNum )
 					{
 						line = kStreamReader.ReadLine();
-						++nBlankLine;
+						++nLinePos;
 						continue;
 					}
 				}
@@ -112,19 +112,19 @@ public class CSVCupCountryJunjie
 
 				if( 0 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 1 in Line " + nBlankLine + " CSVCupCountryJunjie" );
+					UnityEngine.Debug.LogError( "Column is less than 1 in Line " + nLinePos + " CSVCupCountryJunjie" );
 				}
 				kItem.id = Convert.ToInt32( aParserTemp[ 0 ] );
 
 				if( 1 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 2 in Line " + nBlankLine + " CSVCupCountryJunjie" );
+					UnityEngine.Debug.LogError( "Column is less than 2 in Line " + nLinePos + " CSVCupCountryJunjie" );
 				}
 				kItem.strName = (aParserTemp[ 1 ]).Trim();
 
 				if( 2 >= aParserTemp.Length )
 				{
-					UnityEngine.Debug.LogError( "Column is less than 3 in Line " + nBlankLine + " CSVCupCountryJunjie" );
+					UnityEngine.Debug.LogError( "Column is less than 3 in Line " + nLinePos + " CSVCupCountryJunjie" );
 				}
 				kItem.nZhangong = Convert.ToInt32( aParserTemp[ 2 ] );
 
@@ -132,7 +132,7 @@ public class CSVCupCountryJunjie
 				{
 					UnityEngine.Debug.LogError( string.Format( 
 						"The id {0} is duplicated in CSVCupCountryJunjie, line {1}", 
-						kItem.id, nBlankLine ) );
+						kItem.id, nLinePos ) );
 				}
 				else
 				{
@@ -140,7 +140,7 @@ public class CSVCupCountryJunjie
 				}
 
 				line = kStreamReader.ReadLine();
-				++nBlankLine;
+				++nLinePos;
 			}
 			kStreamReader.Close();
 			kStreamReader.Dispose();
