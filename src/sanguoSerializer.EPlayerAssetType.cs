@@ -5,7 +5,7 @@ public sealed partial class sanguoSerializer : TypeModel {
   /// <summary>
   /// Boxed-object entry point; unboxes an existing enum value, else starts from the enum default.
   /// </summary>
-  internal static object _179(object value, ProtoReader reader) {
+  internal static object ReadBoxedEPlayerAssetType(object value, ProtoReader reader) {
     if(value!=null)
         return Read((sanguoprotocol.EPlayerAssetType)value, reader);
     // Null value means no existing instance, so the enum's default is read into.

@@ -116,9 +116,9 @@ public class ProtocolTests
 		using (ProtoReader reader = ProtoReader.Create(new MemoryStream(new byte[] { 0x08, 0x03, 0x10, 0xAC, 0x02 }), Model, null, -1))
 		{
 			reader.ReadFieldHeader();
-			Assert.Equal((EPlayerAssetType)3, sanguoSerializer._179(null, reader));
+			Assert.Equal((EPlayerAssetType)3, sanguoSerializer.ReadBoxedEPlayerAssetType(null, reader));
 			reader.ReadFieldHeader();
-			Assert.Equal((EPlayerAssetType)300, sanguoSerializer._179((EPlayerAssetType)1, reader));
+			Assert.Equal((EPlayerAssetType)300, sanguoSerializer.ReadBoxedEPlayerAssetType((EPlayerAssetType)1, reader));
 		}
 	}
 
