@@ -50,12 +50,12 @@ public class SYSCupCountrySystem : Singleton<SYSCupCountrySystem>
 	}
 
 	/// <summary>
-	/// How far this merit is into its rank, in percent: remindExp of the totalExp that the rank
+	/// How far this merit is into its rank, in percent: remainExp of the totalExp that the rank
 	/// spans. The top rank gives 100.
 	/// </summary>
-	public int getExpPercent( int zhangong, out int remindExp, out int totalExp )
+	public int getExpPercent( int zhangong, out int remainExp, out int totalExp )
 	{
-		remindExp = 0;
+		remainExp = 0;
 		totalExp = 0;
 		CSVCupCountryJunjie.Item kRank = GetJunjieItem( zhangong );
 		if( null == kRank )
@@ -67,9 +67,9 @@ public class SYSCupCountrySystem : Singleton<SYSCupCountrySystem>
 		{
 			return 100;
 		}
-		remindExp = zhangong - kRank.nZhangong;
+		remainExp = zhangong - kRank.nZhangong;
 		totalExp = kNext.nZhangong - kRank.nZhangong;
-		return remindExp * 100 / totalExp;
+		return remainExp * 100 / totalExp;
 	}
 
 	/// <summary>

@@ -36,7 +36,7 @@ public class UICupCountryBattleFinish : MonoBehaviour
     private bool m_isZhangongDoubled = false;
     private bool m_isBattleWin = false;
     private int m_showZhanGongNum = 0;
-    private int m_RawData = 0;
+    private int m_preBattleZhangongNum = 0;
 
     public const float m_kFirstIncreaseNeedTime = 3.0f;
     private float m_startIncreaseTime = 0.0f;
@@ -114,7 +114,7 @@ public class UICupCountryBattleFinish : MonoBehaviour
         if (m_showZhanGongNum > 99999)m_showZhanGongNum = 99999;
         // Merit before this battle, so the bar starts there. For example, a total of 1200 with 300
         // earned starts at 900.
-        m_RawData = m_myInfo.zhangong - m_getZhangongNum;
+        m_preBattleZhangongNum = m_myInfo.zhangong - m_getZhangongNum;
         m_kEnemyKills.text = m_colorStr+"0";
         m_kChengFangBreak.text = m_colorStr + "0";
         m_isBattleWin = Singleton<SYSCupCountrySystem>.Instance().m_bBattleWin;
@@ -134,7 +134,7 @@ public class UICupCountryBattleFinish : MonoBehaviour
         }
 
 
-        setUpInfo(m_RawData);
+        setUpInfo(m_preBattleZhangongNum);
         m_isZhangongDoubled = Singleton<SYSCupCountrySystem>.Instance().IsBattleZhangongDouble();
         Singleton<SYSCupCountrySystem>.Instance().m_battleData = null;
         StartCoroutine(startIncreaseShowInfo());
@@ -281,16 +281,16 @@ public class UICupCountryBattleFinish : MonoBehaviour
     private void setUpInfo(int showZhangong)
     {
         m_kJunJieLevel.text = Singleton<SYSCupCountrySystem>.Instance().getJunjie(showZhangong);
-        int remindExp = 0;
+        int remainExp = 0;
         int totalExp = 0;
-        int percent = Singleton<SYSCupCountrySystem>.Instance().getExpPercent(showZhangong, out remindExp,out totalExp);
+        int percent = Singleton<SYSCupCountrySystem>.Instance().getExpPercent(showZhangong, out remainExp,out totalExp);
         // A full percent is treated as the top rank, so no remaining/total figures are shown.
         if (percent == 100)
             m_kExpStr.text = "Max";
         else
-            m_kExpStr.text = m_colorStr + remindExp + "[-]/" + totalExp;
+            m_kExpStr.text = m_colorStr + remainExp + "[-]/" + totalExp;
         // Converts 0–100 into NGUI's 0–1 fill range.
-        m_kExpBar.fillAmount = (float)percent / 100.0f;
+        m_kExpBar.fillAmount = percent / 100.0f;
     }
 
 }
