@@ -177,42 +177,32 @@ public sealed partial class sanguoSerializer : TypeModel
 		// them apart.
 		if (instance.kFriendAesst != null)
 		{
-			List<global::sanguoprotocol.FriendData> kFriendAesst = instance.kFriendAesst;
-			using (List<global::sanguoprotocol.FriendData>.Enumerator enumerator = kFriendAesst.GetEnumerator())
+			foreach (global::sanguoprotocol.FriendData current in instance.kFriendAesst)
 			{
-				while (enumerator.MoveNext())
-				{
-					global::sanguoprotocol.FriendData current = enumerator.Current;
-					// Each friend becomes its own length-delimited field 1; the
-					// StartSubItem/EndSubItem pair around the nested Write fills in the length
-					// prefix.
-					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-					Write(current, dest);
-					ProtoWriter.EndSubItem(token, dest);
-				}
+				// Each friend becomes its own length-delimited field 1; the
+				// StartSubItem/EndSubItem pair around the nested Write fills in the length
+				// prefix.
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// Fields 2, 3, 4 and 6 are written even when zero, but field 5 is skipped at zero, so a
 		// reader that misses field 5 keeps its default of zero.
-		int iFriendValue = instance.iFriendValue;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iFriendValue, dest);
-		int iFriendLimit = instance.iFriendLimit;
+		ProtoWriter.WriteInt32(instance.iFriendValue, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iFriendLimit, dest);
-		int iReciveGiftCount = instance.iReciveGiftCount;
+		ProtoWriter.WriteInt32(instance.iFriendLimit, dest);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iReciveGiftCount, dest);
-		int iFriendValue_KK = instance.iFriendValue_KK;
-		if (iFriendValue_KK != 0)
+		ProtoWriter.WriteInt32(instance.iReciveGiftCount, dest);
+		if (instance.iFriendValue_KK != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iFriendValue_KK, dest);
+			ProtoWriter.WriteInt32(instance.iFriendValue_KK, dest);
 		}
-		int iSendGiftCount = instance.iSendGiftCount;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iSendGiftCount, dest);
+		ProtoWriter.WriteInt32(instance.iSendGiftCount, dest);
 	}
 
 	/// <summary>
@@ -232,11 +222,10 @@ public sealed partial class sanguoSerializer : TypeModel
 					instance = new global::sanguoprotocol.FriendAesst();
 					ProtoReader.NoteObject(instance, source);
 				}
-				global::sanguoprotocol.FriendAesst friendAesst = instance;
 				// An existing list on the instance is appended to; a new list is made only when
 				// none exists.
-				List<global::sanguoprotocol.FriendData> list = friendAesst.kFriendAesst;
-				List<global::sanguoprotocol.FriendData> list2 = list;
+				List<global::sanguoprotocol.FriendData> list = instance.kFriendAesst;
+				List<global::sanguoprotocol.FriendData> priorList = list;
 				if (list == null)
 				{
 					list = new List<global::sanguoprotocol.FriendData>();
@@ -246,23 +235,21 @@ public sealed partial class sanguoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::sanguoprotocol.FriendData> list3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Each entry is read into a fresh object (null instance), so entries never
 					// share state.
 					global::sanguoprotocol.FriendData value = Read((global::sanguoprotocol.FriendData)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list3.Add(value);
+					list.Add(value);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				// The property is assigned only when a new list was created; when the existing
 				// list was used, it was already filled in place. For example, with two friends and
 				// no prior list, the new list of two is stored; with a prior list of one, that
 				// list grows to three and nothing is assigned.
-				List<global::sanguoprotocol.FriendData> list4 = ((list2 != list) ? list : null);
-				if (list4 != null)
+				if (priorList != list)
 				{
-					friendAesst.kFriendAesst = list4;
+					instance.kFriendAesst = list;
 				}
 				break;
 			}
@@ -336,17 +323,12 @@ public sealed partial class sanguoSerializer : TypeModel
 		}
 		if (instance.kFriendReqList != null)
 		{
-			List<global::sanguoprotocol.FriendData> kFriendReqList = instance.kFriendReqList;
-			using (List<global::sanguoprotocol.FriendData>.Enumerator enumerator = kFriendReqList.GetEnumerator())
+			foreach (global::sanguoprotocol.FriendData current in instance.kFriendReqList)
 			{
-				while (enumerator.MoveNext())
-				{
-					global::sanguoprotocol.FriendData current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-					Write(current, dest);
-					ProtoWriter.EndSubItem(token, dest);
-				}
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 	}
@@ -369,9 +351,8 @@ public sealed partial class sanguoSerializer : TypeModel
 					instance = new global::sanguoprotocol.FriendReqList();
 					ProtoReader.NoteObject(instance, source);
 				}
-				global::sanguoprotocol.FriendReqList friendReqList = instance;
-				List<global::sanguoprotocol.FriendData> list = friendReqList.kFriendReqList;
-				List<global::sanguoprotocol.FriendData> list2 = list;
+				List<global::sanguoprotocol.FriendData> list = instance.kFriendReqList;
+				List<global::sanguoprotocol.FriendData> priorList = list;
 				if (list == null)
 				{
 					list = new List<global::sanguoprotocol.FriendData>();
@@ -379,17 +360,15 @@ public sealed partial class sanguoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::sanguoprotocol.FriendData> list3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::sanguoprotocol.FriendData value = Read((global::sanguoprotocol.FriendData)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list3.Add(value);
+					list.Add(value);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
-				List<global::sanguoprotocol.FriendData> list4 = ((list2 != list) ? list : null);
-				if (list4 != null)
+				if (priorList != list)
 				{
-					friendReqList.kFriendReqList = list4;
+					instance.kFriendReqList = list;
 				}
 				break;
 			}
@@ -421,20 +400,14 @@ public sealed partial class sanguoSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.InviteAesst), instance.GetType());
 		}
-		int iInvitePlayerID = instance.iInvitePlayerID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iInvitePlayerID, dest);
+		ProtoWriter.WriteInt32(instance.iInvitePlayerID, dest);
 		if (instance.iInviteState != null)
 		{
-			List<int> iInviteState = instance.iInviteState;
-			using (List<int>.Enumerator enumerator = iInviteState.GetEnumerator())
+			foreach (int current in instance.iInviteState)
 			{
-				while (enumerator.MoveNext())
-				{
-					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-					ProtoWriter.WriteInt32(current, dest);
-				}
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(current, dest);
 			}
 		}
 	}
@@ -465,9 +438,8 @@ public sealed partial class sanguoSerializer : TypeModel
 					instance = new global::sanguoprotocol.InviteAesst();
 					ProtoReader.NoteObject(instance, source);
 				}
-				global::sanguoprotocol.InviteAesst inviteAesst = instance;
-				List<int> list = inviteAesst.iInviteState;
-				List<int> list2 = list;
+				List<int> list = instance.iInviteState;
+				List<int> priorList = list;
 				if (list == null)
 				{
 					list = new List<int>();
@@ -495,10 +467,9 @@ public sealed partial class sanguoSerializer : TypeModel
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
-				List<int> list3 = ((list2 != list) ? list : null);
-				if (list3 != null)
+				if (priorList != list)
 				{
-					inviteAesst.iInviteState = list3;
+					instance.iInviteState = list;
 				}
 				break;
 			}
@@ -531,67 +502,55 @@ public sealed partial class sanguoSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.ArenaTarget), instance.GetType());
 		}
-		int iPlayerId = instance.iPlayerId;
-		if (iPlayerId != 0)
+		if (instance.iPlayerId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iPlayerId, dest);
+			ProtoWriter.WriteInt32(instance.iPlayerId, dest);
 		}
-		int iPlayerType = instance.iPlayerType;
-		if (iPlayerType != 0)
+		if (instance.iPlayerType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iPlayerType, dest);
+			ProtoWriter.WriteInt32(instance.iPlayerType, dest);
 		}
-		int iBuffType = instance.iBuffType;
-		if (iBuffType != 0)
+		if (instance.iBuffType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iBuffType, dest);
+			ProtoWriter.WriteInt32(instance.iBuffType, dest);
 		}
-		int iBuffParam = instance.iBuffParam;
-		if (iBuffParam != 0)
+		if (instance.iBuffParam != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iBuffParam, dest);
+			ProtoWriter.WriteInt32(instance.iBuffParam, dest);
 		}
 		if (instance.strName != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 			ProtoWriter.WriteString(instance.strName, dest);
 		}
-		int iAvater = instance.iAvater;
-		if (iAvater != 0)
+		if (instance.iAvater != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iAvater, dest);
+			ProtoWriter.WriteInt32(instance.iAvater, dest);
 		}
-		int iArenaLevel = instance.iArenaLevel;
-		if (iArenaLevel != 0)
+		if (instance.iArenaLevel != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iArenaLevel, dest);
+			ProtoWriter.WriteInt32(instance.iArenaLevel, dest);
 		}
 		// Card IDs are written unpacked, one field 8 per value, even though the reader also
 		// accepts the packed form.
 		if (instance.iCsvCards != null)
 		{
-			List<int> iCsvCards = instance.iCsvCards;
-			using (List<int>.Enumerator enumerator = iCsvCards.GetEnumerator())
+			foreach (int current in instance.iCsvCards)
 			{
-				while (enumerator.MoveNext())
-				{
-					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-					ProtoWriter.WriteInt32(current, dest);
-				}
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+				ProtoWriter.WriteInt32(current, dest);
 			}
 		}
-		int iZhanli = instance.iZhanli;
-		if (iZhanli != 0)
+		if (instance.iZhanli != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iZhanli, dest);
+			ProtoWriter.WriteInt32(instance.iZhanli, dest);
 		}
 	}
 
@@ -675,9 +634,8 @@ public sealed partial class sanguoSerializer : TypeModel
 					instance = new global::sanguoprotocol.ArenaTarget();
 					ProtoReader.NoteObject(instance, source);
 				}
-				global::sanguoprotocol.ArenaTarget arenaTarget = instance;
-				List<int> list = arenaTarget.iCsvCards;
-				List<int> list2 = list;
+				List<int> list = instance.iCsvCards;
+				List<int> priorList = list;
 				if (list == null)
 				{
 					list = new List<int>();
@@ -701,10 +659,9 @@ public sealed partial class sanguoSerializer : TypeModel
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
-				List<int> list3 = ((list2 != list) ? list : null);
-				if (list3 != null)
+				if (priorList != list)
 				{
-					arenaTarget.iCsvCards = list3;
+					instance.iCsvCards = list;
 				}
 				break;
 			}
@@ -744,85 +701,67 @@ public sealed partial class sanguoSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::sanguoprotocol.ArenaAsset), instance.GetType());
 		}
-		int iBattleCount = instance.iBattleCount;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iBattleCount, dest);
-		int iArenaLevel = instance.iArenaLevel;
+		ProtoWriter.WriteInt32(instance.iBattleCount, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iArenaLevel, dest);
-		int iArenaPoint = instance.iArenaPoint;
+		ProtoWriter.WriteInt32(instance.iArenaLevel, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iArenaPoint, dest);
-		int iAdvancedBattleCount = instance.iAdvancedBattleCount;
+		ProtoWriter.WriteInt32(instance.iArenaPoint, dest);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iAdvancedBattleCount, dest);
-		int iAdvancedBattleWinCount = instance.iAdvancedBattleWinCount;
+		ProtoWriter.WriteInt32(instance.iAdvancedBattleCount, dest);
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iAdvancedBattleWinCount, dest);
-		ulong uiSeasonEndTime = instance.uiSeasonEndTime;
+		ProtoWriter.WriteInt32(instance.iAdvancedBattleWinCount, dest);
 		// A season end time of zero writes no field 6; the reader then keeps its default value.
-		if (uiSeasonEndTime != 0)
+		if (instance.uiSeasonEndTime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteUInt64(uiSeasonEndTime, dest);
+			ProtoWriter.WriteUInt64(instance.uiSeasonEndTime, dest);
 		}
-		int iCurSeasonID = instance.iCurSeasonID;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(iCurSeasonID, dest);
-		int iPersonPoint = instance.iPersonPoint;
-		if (iPersonPoint != 0)
+		ProtoWriter.WriteInt32(instance.iCurSeasonID, dest);
+		if (instance.iPersonPoint != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iPersonPoint, dest);
+			ProtoWriter.WriteInt32(instance.iPersonPoint, dest);
 		}
-		int iChestInfo = instance.iChestInfo;
-		if (iChestInfo != 0)
+		if (instance.iChestInfo != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iChestInfo, dest);
+			ProtoWriter.WriteInt32(instance.iChestInfo, dest);
 		}
-		int iRefreshCount = instance.iRefreshCount;
-		if (iRefreshCount != 0)
+		if (instance.iRefreshCount != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iRefreshCount, dest);
+			ProtoWriter.WriteInt32(instance.iRefreshCount, dest);
 		}
-		ulong uiRecoverStartTime = instance.uiRecoverStartTime;
-		if (uiRecoverStartTime != 0)
+		if (instance.uiRecoverStartTime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-			ProtoWriter.WriteUInt64(uiRecoverStartTime, dest);
+			ProtoWriter.WriteUInt64(instance.uiRecoverStartTime, dest);
 		}
 		// Each opponent is nested as length-delimited field 12, using the ArenaTarget writer; its
 		// zero-omission rules apply inside each entry.
 		if (instance.ArenaTargets != null)
 		{
-			List<global::sanguoprotocol.ArenaTarget> arenaTargets = instance.ArenaTargets;
-			using (List<global::sanguoprotocol.ArenaTarget>.Enumerator enumerator = arenaTargets.GetEnumerator())
+			foreach (global::sanguoprotocol.ArenaTarget current in instance.ArenaTargets)
 			{
-				while (enumerator.MoveNext())
-				{
-					global::sanguoprotocol.ArenaTarget current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-					Write(current, dest);
-					ProtoWriter.EndSubItem(token, dest);
-				}
+				ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// This field is unsigned 64-bit and is written with WriteUInt64, unlike the Int32 counters
 		// around it.
-		ulong iBattleCountLastRefreshTime = instance.iBattleCountLastRefreshTime;
-		if (iBattleCountLastRefreshTime != 0)
+		if (instance.iBattleCountLastRefreshTime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-			ProtoWriter.WriteUInt64(iBattleCountLastRefreshTime, dest);
+			ProtoWriter.WriteUInt64(instance.iBattleCountLastRefreshTime, dest);
 		}
-		int iBuyBattleCount = instance.iBuyBattleCount;
-		if (iBuyBattleCount != 0)
+		if (instance.iBuyBattleCount != 0)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(iBuyBattleCount, dest);
+			ProtoWriter.WriteInt32(instance.iBuyBattleCount, dest);
 		}
 	}
 
@@ -932,9 +871,8 @@ public sealed partial class sanguoSerializer : TypeModel
 					instance = new global::sanguoprotocol.ArenaAsset();
 					ProtoReader.NoteObject(instance, source);
 				}
-				global::sanguoprotocol.ArenaAsset arenaAsset = instance;
-				List<global::sanguoprotocol.ArenaTarget> list = arenaAsset.ArenaTargets;
-				List<global::sanguoprotocol.ArenaTarget> list2 = list;
+				List<global::sanguoprotocol.ArenaTarget> list = instance.ArenaTargets;
+				List<global::sanguoprotocol.ArenaTarget> priorList = list;
 				if (list == null)
 				{
 					list = new List<global::sanguoprotocol.ArenaTarget>();
@@ -942,17 +880,15 @@ public sealed partial class sanguoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::sanguoprotocol.ArenaTarget> list3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::sanguoprotocol.ArenaTarget value = Read((global::sanguoprotocol.ArenaTarget)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list3.Add(value);
+					list.Add(value);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
-				List<global::sanguoprotocol.ArenaTarget> list4 = ((list2 != list) ? list : null);
-				if (list4 != null)
+				if (priorList != list)
 				{
-					arenaAsset.ArenaTargets = list4;
+					instance.ArenaTargets = list;
 				}
 				break;
 			}
