@@ -24,7 +24,7 @@ public sealed partial class sanguoSerializer : TypeModel {
   static sanguoprotocol.CCPlayer Read(sanguoprotocol.CCPlayer obj, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCPlayer(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCPlayer(), reader);
       switch (num) {
         case 1: obj.playerID = reader.ReadInt32(); break;
         case 2: string tmp = reader.ReadString(); if (tmp != null) obj.strName = tmp; break;
@@ -32,7 +32,7 @@ public sealed partial class sanguoSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCPlayer(), reader);
+    if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCPlayer(), reader);
     return obj;
   }
 
@@ -50,11 +50,11 @@ public sealed partial class sanguoSerializer : TypeModel {
   static sanguoprotocol.CCBattleData Read(sanguoprotocol.CCBattleData obj, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
-      if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCBattleData(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCBattleData(), reader);
       if (num == 1) obj.bZhangongDouble = reader.ReadBoolean();
       else reader.SkipField();
     }
-    if ((object)obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCBattleData(), reader);
+    if (obj == null) ProtoReader.NoteObject(obj = new sanguoprotocol.CCBattleData(), reader);
     return obj;
   }
 

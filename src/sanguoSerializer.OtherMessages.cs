@@ -8,10 +8,10 @@ public sealed partial class sanguoSerializer : TypeModel {
   /// </summary>
   static T Read<T>(T obj, ProtoReader reader) where T : class, new() {
     while (reader.ReadFieldHeader() > 0) {
-      if ((object)obj == null) ProtoReader.NoteObject(obj = new T(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new T(), reader);
       reader.SkipField();
     }
-    if ((object)obj == null) ProtoReader.NoteObject(obj = new T(), reader);
+    if (obj == null) ProtoReader.NoteObject(obj = new T(), reader);
     return obj;
   }
 
