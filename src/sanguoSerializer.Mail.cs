@@ -93,10 +93,8 @@ public sealed partial class sanguoSerializer : TypeModel
         System.Collections.Generic.List<sanguoprotocol.OneMailAsset> tmp2 = obj.mails;
         // write list of mails
         if(tmp2 != null) { 
-            global::System.Collections.Generic.List<sanguoprotocol.OneMailAsset>.Enumerator en2 = tmp2.GetEnumerator();
-            while(en2.MoveNext())
+            foreach (var tmp1 in tmp2)
             {
-                var tmp1 = en2.Current;
                 // Each mail is written as its own length-delimited field 1 entry. An empty list
                 // and a null list both produce no bytes, so a reader sees them the same way.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -166,10 +164,8 @@ public sealed partial class sanguoSerializer : TypeModel
         if(tmp7 != null) { 
             // Each string is written as a separate field 7 entry, not packed. Order is preserved,
             // and the reader appends the entries in the same order.
-            global::System.Collections.Generic.List<string>.Enumerator en7 = tmp7.GetEnumerator();
-            while(en7.MoveNext())
+            foreach (var tmp8 in tmp7)
             {
-                var tmp8 = en7.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(tmp8, writer);
             }
@@ -201,10 +197,8 @@ public sealed partial class sanguoSerializer : TypeModel
         System.Collections.Generic.List<sanguoprotocol.OneAttachment> tmp13 = obj.attachments;
         // write list of attachments
         if(tmp13 != null) { 
-            global::System.Collections.Generic.List<sanguoprotocol.OneAttachment>.Enumerator en13 = tmp13.GetEnumerator();
-            while(en13.MoveNext())
+            foreach (var tmp14 in tmp13)
             {
-                var tmp14 = en13.Current;
                 // Attachments are nested messages, each with its own field 12 header and length
                 // prefix.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
@@ -230,10 +224,8 @@ public sealed partial class sanguoSerializer : TypeModel
         System.Collections.Generic.List<sanguoprotocol.MailData> tmp2 = obj.mail;
         // write list of mail
         if(tmp2 != null) { 
-            global::System.Collections.Generic.List<sanguoprotocol.MailData>.Enumerator en2 = tmp2.GetEnumerator();
-            while(en2.MoveNext())
+            foreach (var tmp1 in tmp2)
             {
-                var tmp1 = en2.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp1, writer);
                 Write(tmp1, writer);
@@ -265,10 +257,8 @@ public sealed partial class sanguoSerializer : TypeModel
         System.Collections.Generic.List<int> tmp3 = obj.index;
         // write list of index
         if(tmp3 != null) { 
-            global::System.Collections.Generic.List<int>.Enumerator en3 = tmp3.GetEnumerator();
-            while(en3.MoveNext())
+            foreach (var tmp4 in tmp3)
             {
-                var tmp4 = en3.Current;
                 // index is written unpacked, one field 3 header per value. The reader also accepts
                 // the packed form.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
